@@ -99,7 +99,7 @@ namespace AndroidX.Camera.Core.Impl {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public override global::Java.Util.Concurrent.IExecutor? CameraExecutor {
+		public override unsafe global::Java.Util.Concurrent.IExecutor? CameraExecutor {
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.camera.core.impl']/class[@name='CameraThreadConfig']/method[@name='getCameraExecutor' and count(parameter)=0]"
 			[Register ("getCameraExecutor", "()Ljava/util/concurrent/Executor;", "GetGetCameraExecutorHandler")]
 			get {
@@ -109,7 +109,7 @@ namespace AndroidX.Camera.Core.Impl {
 			}
 		}
 
-		public override global::Android.OS.Handler? SchedulerHandler {
+		public override unsafe global::Android.OS.Handler? SchedulerHandler {
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.camera.core.impl']/class[@name='CameraThreadConfig']/method[@name='getSchedulerHandler' and count(parameter)=0]"
 			[Register ("getSchedulerHandler", "()Landroid/os/Handler;", "GetGetSchedulerHandlerHandler")]
 			get {
