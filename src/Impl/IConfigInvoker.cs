@@ -14,6 +14,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace AndroidX.Camera.Core.Impl
 {

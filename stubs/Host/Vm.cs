@@ -154,6 +154,8 @@ namespace AndroidHost {
 			JavaLang.Define ();
 			JavaUtil.Define ();
 			AndroidOs.Define ();
+			AndroidUtil.Define ();
+			JavaNio.Define ();
 			CameraCore.Define ();
 		}
 
@@ -433,18 +435,35 @@ namespace AndroidHost {
 			if (result is null)
 				foreach (var i in type.GetInterfaces ())
 					foreach (var m in i.GetMethods ())
-						if (m.GetCustomAttribute<RegisterAttribute> (false) is { } r && r.Name == name && r.Signature == sig && !string.IsNullOrEmpty (r.Connector)) {
-							result ??= Handler (i, r.Connector!);
-						}
+						if (m.GetCustomAttribute<RegisterAttribute> (false) is { } r && r.Name == name && r.Signature == sig && !string.IsNullOrEmpty (r.Connector))
+							result ??= DerivedHandler (type, i, r.Connector!) ?? Handler (i, r.Connector!);
 			lock (gate)
 				connectors [(type, key)] = result;
 			return result;
 		}
 
+		/// <summary>The handler of the same name on the Invoker of the most derived interface that the
+		/// managed type implements, so the handler finds the receiver as that interface.</summary>
+		static MethodInfo? DerivedHandler (Type type, Type declaring, string connector)
+		{
+			int colon = connector.IndexOf (':');
+			var name = colon < 0 ? connector : connector.Substring (0, colon);
+			return type.GetInterfaces ().Where (j => j != declaring && declaring.IsAssignableFrom (j)).OrderByDescending (j => j.GetInterfaces ().Length)
+				.Select (j => j.GetCustomAttribute<RegisterAttribute> (false)?.Connector is { Length: > 0 } inv && TypeNamed (inv) is { } t ? t.GetMethod (name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public) : null)
+				.FirstOrDefault (h => h != null);
+		}
+
+		/// <summary>A type by "Namespace.Name[, Assembly]", searched in every loaded assembly.</summary>
+		static Type? TypeNamed (string spec)
+		{
+			var name = spec.Split (',') [0].Trim ();
+			return Type.GetType (spec, false) ?? AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (name, false)).FirstOrDefault (t => t != null);
+		}
+
 		static MethodInfo Handler (Type declaring, string connector)
 		{
 			int colon = connector.IndexOf (':');
-			var owner = colon < 0 ? declaring : Type.GetType (connector.Substring (colon + 1), true)!;
+			var owner = colon < 0 ? declaring : TypeNamed (connector.Substring (colon + 1)) ?? throw new TypeLoadException (connector);
 			var name = colon < 0 ? connector : connector.Substring (0, colon);
 			for (var t = owner; t != null; t = t.BaseType)
 				if (t.GetMethod (name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic) is { } m)

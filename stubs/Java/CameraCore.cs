@@ -1,6 +1,7 @@
 // Stand-in for the Java camera library's value classes (androidx.camera.core.impl): Config.Option,
 // Config.OptionPriority, Identifier, CameraThreadConfig and CamcorderProfileProxy, as Java-side
 // classes of the in-process VM.
+using System;
 using System.Linq;
 
 namespace AndroidHost {
@@ -10,6 +11,8 @@ namespace AndroidHost {
 		public static void Define ()
 		{
 			DefineValues ();
+			DefineConfig ();
+			DefineExif ();
 		}
 
 		/// <summary>Equality and hash over the named fields, as a Java value class.</summary>

@@ -86,11 +86,16 @@ namespace Android.Runtime {
 			return Vm.MemberId (key);
 		}
 
-		public static unsafe IntPtr CallObjectMethod (IntPtr obj, IntPtr id, JValue* args = null) => (IntPtr) Call (obj, id, args, 'L')!;
-		public static unsafe void CallVoidMethod (IntPtr obj, IntPtr id, JValue* args = null) => Call (obj, id, args, 'V');
-		public static unsafe bool CallBooleanMethod (IntPtr obj, IntPtr id, JValue* args = null) => (bool) Call (obj, id, args, 'Z')!;
-		public static unsafe int CallIntMethod (IntPtr obj, IntPtr id, JValue* args = null) => (int) Call (obj, id, args, 'I')!;
-		public static unsafe long CallLongMethod (IntPtr obj, IntPtr id, JValue* args = null) => (long) Call (obj, id, args, 'J')!;
+		public static unsafe IntPtr CallObjectMethod (IntPtr obj, IntPtr id, JValue* args) => (IntPtr) Call (obj, id, args, 'L')!;
+		public static unsafe IntPtr CallObjectMethod (IntPtr obj, IntPtr id) => CallObjectMethod (obj, id, null);
+		public static unsafe void CallVoidMethod (IntPtr obj, IntPtr id, JValue* args) => Call (obj, id, args, 'V');
+		public static unsafe void CallVoidMethod (IntPtr obj, IntPtr id) => CallVoidMethod (obj, id, null);
+		public static unsafe bool CallBooleanMethod (IntPtr obj, IntPtr id, JValue* args) => (bool) Call (obj, id, args, 'Z')!;
+		public static unsafe bool CallBooleanMethod (IntPtr obj, IntPtr id) => CallBooleanMethod (obj, id, null);
+		public static unsafe int CallIntMethod (IntPtr obj, IntPtr id, JValue* args) => (int) Call (obj, id, args, 'I')!;
+		public static unsafe int CallIntMethod (IntPtr obj, IntPtr id) => CallIntMethod (obj, id, null);
+		public static unsafe long CallLongMethod (IntPtr obj, IntPtr id, JValue* args) => (long) Call (obj, id, args, 'J')!;
+		public static unsafe long CallLongMethod (IntPtr obj, IntPtr id) => CallLongMethod (obj, id, null);
 
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature)
 		{

@@ -41,10 +41,10 @@ namespace Java.Lang {
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => _members.ManagedPeerType;
 
-		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
+		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class =>
 			(T?) GetObject (handle, transfer, typeof (T));
 
-		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
+		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class =>
 			GetObject<T> (handle, transfer);
 
 		/// <summary>The object's existing peer, else a new wrapper: the bound class of its Java class,
@@ -143,6 +143,13 @@ namespace Java.Lang {
 		public int IntValue () => (int) ((JBox) Vm.Get (Handle)!).Value;
 	}
 
+	[Register ("java/lang/String", DoNotGenerateAcw = true)]
+	public sealed class String : Object {
+		internal String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public String (string value) : base (new JString (value).Handle, JniHandleOwnership.TransferLocalRef) {}
+	}
+
 	/// <summary>A Java exception: thrown by calls into Java, and passed to Java as an object.</summary>
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
 	public class Throwable : Exception, IJavaObject, IJavaPeerable {
@@ -224,7 +231,7 @@ namespace AndroidHost {
 
 		public static JBox Constant (string enumClass, string name) => (JBox) Vm.FindClass (enumClass).StaticFields [name]!;
 
-		public static string? Str (object? value) => ((JString?) value)?.Value;
+		public static string? Str (object? value) => value is string s ? s : ((JString?) value)?.Value;
 	}
 
 	public sealed class JRunnable : JObject {
