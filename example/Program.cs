@@ -4,6 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using AndroidHost;
 using AndroidX.Camera.Core.Impl.Utils;
+using AndroidX.Camera.Core.Impl.Utils.Futures;
+using Android.Runtime;
+using Google.Common.Util.Concurrent;
 using AndroidX.Camera.Core.Impl;
 using Java.Lang;
 
@@ -19,11 +22,31 @@ class PrintingMatcher : Java.Lang.Object, IConfigOptionMatcher {
 	public bool OnOptionMatched (ConfigOption opt) { Console.WriteLine ($"  matcher found {opt.Id}"); return true; }
 }
 
+/// <summary>A deferrable surface that provides a surface it holds.</summary>
+class PreviewSurface : DeferrableSurface {
+	readonly Android.Views.Surface held;
+	public PreviewSurface (string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { held = new Android.Views.Surface (name); }
+	protected override IListenableFuture ProvideSurface () => Futures.ImmediateFuture (held);
+}
+
+/// <summary>A capture callback that prints what Java tells it.</summary>
+class PrintingCallback : CameraCaptureCallback {
+	public PrintingCallback () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
+	public override void OnCaptureCompleted (ICameraCaptureResult? r) => Console.WriteLine ($"  callback: completed at {r!.Timestamp}, AE {r.AeState!.Name ()}, AF {r.AfState!.Name ()} ({r.AfMode!.Name ()}), AWB {r.AwbState!.Name ()}, flash {r.FlashState!.Name ()}, tag {r.TagBundle!.GetTag ("request")}");
+	public override void OnCaptureFailed (CameraCaptureFailure? failure) => Console.WriteLine ($"  callback: failed, {failure!.GetReason ().Name ()}");
+	public override void OnCaptureCancelled () => Console.WriteLine ("  callback: cancelled");
+}
+
+class PrintingErrorListener : Java.Lang.Object, SessionConfig.IErrorListener {
+	public void OnError (SessionConfig config, SessionConfig.SessionError error) => Console.WriteLine ($"  error listener heard {error.Name ()}");
+}
+
 static partial class Program {
 	static void Main ()
 	{
 		Values ();
 		Configs ();
+		Sessions ();
 	}
 
 	static void Values ()
@@ -81,5 +104,44 @@ static partial class Program {
 		foreach (var tag in new [] { "Make", "Model", "ImageWidth", "ImageLength", "Orientation", "Flash", "ExposureTime", "PhotographicSensitivity", "DateTime", "WhiteBalance" })
 			Console.WriteLine ($"  exif {tag} = {exif.GetAttribute (tag)}");
 		Console.WriteLine ($"  exif byte order {exif.ByteOrder}");
+	}
+
+	static void Sessions ()
+	{
+		Console.WriteLine ("== Session configs, capture callbacks, deferrable surfaces");
+		var preview = new PreviewSurface ("preview");
+		var video = new PreviewSurface ("video");
+		var builder = new SessionConfig.Builder ();
+		builder.AddSurface (preview);
+		builder.AddSurface (video);
+		builder.AddCameraCaptureCallback (new PrintingCallback ());
+		builder.AddErrorListener (new PrintingErrorListener ());
+		builder.Error += (sender, e) => Console.WriteLine ($"  Error event heard {e.P1.Name ()}");
+		builder.SetTemplateType (1);
+		builder.AddTag ("session", new Java.Lang.String ("example"));
+		var session = builder.Build ();
+		Console.WriteLine ($"session: {session.Surfaces.Count} surfaces, template {session.TemplateType}, {session.RepeatingCameraCaptureCallbacks.Count} callback, {session.ErrorListeners.Count} error listeners, tag {session.RepeatingCaptureConfig.TagBundle.GetTag ("session")}");
+		foreach (var listener in session.ErrorListeners)
+			listener.OnError (session, SessionConfig.SessionError.SessionErrorSurfaceNeedsReset);
+
+		var request = new CaptureConfig.Builder ();
+		request.AddCameraCaptureCallback (new PrintingCallback ());
+		request.AddTag ("request", new Integer (1));
+		var capture = request.Build ();
+		Host.Deliver (capture, Host.New<ICameraCaptureResult> ("androidx/camera/core/impl/CameraCaptureResult$Frame", 1_000_000L, capture.TagBundle), null);
+		Host.Deliver (capture, null, new CameraCaptureFailure (CameraCaptureFailure.Reason.Error));
+
+		Console.WriteLine ($"surface provides {preview.Surface.Get ()}");
+		preview.IncrementUseCount ();
+		Console.WriteLine ($"use count {preview.UseCount}; closing");
+		preview.Close ();
+		try {
+			preview.Surface.Get ();
+		} catch (Throwable e) {
+			Console.WriteLine ($"getting a closed surface fails: {e.Message}");
+		}
+		Console.WriteLine ($"terminated while in use: {preview.TerminationFuture.IsDone}");
+		preview.DecrementUseCount ();
+		Console.WriteLine ($"terminated once unused: {preview.TerminationFuture.IsDone}");
 	}
 }

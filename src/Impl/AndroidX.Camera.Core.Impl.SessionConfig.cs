@@ -244,7 +244,7 @@ namespace AndroidX.Camera.Core.Impl {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='androidx.camera.core.impl']/class[@name='SessionConfig.ErrorListener']"
 		[Register ("androidx/camera/core/impl/SessionConfig$ErrorListener", "", "AndroidX.Camera.Core.Impl.SessionConfig/IErrorListenerInvoker")]
-		public interface IErrorListener : IJavaObject, IDisposable {
+		public interface IErrorListener : IJavaObject, global::Java.Interop.IJavaPeerable, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.camera.core.impl']/class[@name='SessionConfig.ErrorListener']/method[@name='onError' and count(parameter)=2 and parameter[1][@type='androidx.camera.core.impl.SessionConfig'] and parameter[2][@type='androidx.camera.core.impl.SessionConfig.SessionError']]"
 			[Register ("onError", "(Landroidx/camera/core/impl/SessionConfig;Landroidx/camera/core/impl/SessionConfig$SessionError;)V", "GetOnError_Landroidx_camera_core_impl_SessionConfig_Landroidx_camera_core_impl_SessionConfig_SessionError_Handler:AndroidX.Camera.Core.Impl.SessionConfig/IErrorListenerInvoker, Xamarin.AndroidX.Camera.Core")]
@@ -464,7 +464,7 @@ namespace AndroidX.Camera.Core.Impl {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='androidx.camera.core.impl']/class[@name='SessionConfig.OptionUnpacker']"
 		[Register ("androidx/camera/core/impl/SessionConfig$OptionUnpacker", "", "AndroidX.Camera.Core.Impl.SessionConfig/IOptionUnpackerInvoker")]
-		public interface IOptionUnpacker : IJavaObject, IDisposable {
+		public interface IOptionUnpacker : IJavaObject, global::Java.Interop.IJavaPeerable, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='androidx.camera.core.impl']/class[@name='SessionConfig.OptionUnpacker']/method[@name='unpack' and count(parameter)=2 and parameter[1][@type='androidx.camera.core.impl.UseCaseConfig<?>'] and parameter[2][@type='androidx.camera.core.impl.SessionConfig.Builder']]"
 			[Register ("unpack", "(Landroidx/camera/core/impl/UseCaseConfig;Landroidx/camera/core/impl/SessionConfig$Builder;)V", "GetUnpack_Landroidx_camera_core_impl_UseCaseConfig_Landroidx_camera_core_impl_SessionConfig_Builder_Handler:AndroidX.Camera.Core.Impl.SessionConfig/IOptionUnpackerInvoker, Xamarin.AndroidX.Camera.Core")]
@@ -637,6 +637,15 @@ namespace AndroidX.Camera.Core.Impl {
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer)
 				: base (javaReference, transfer)
 			{}
+
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='androidx.camera.core.impl']/class[@name='SessionConfig.Builder']/constructor[@name='SessionConfig.Builder' and count(parameter)=0]"
+			/// <summary>
+			/// Creates an empty Builder; its Java peer is made when its handle is first used.
+			/// </summary>
+			[Register (".ctor", "()V", "")]
+			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+			}
 
 			/// <summary>
 			/// Cached delegate for Java calls to getSingleCameraCaptureCallbacks on a managed
@@ -1563,6 +1572,14 @@ namespace AndroidX.Camera.Core.Impl {
 			/// The SessionError value that onError reported.
 			/// </summary>
 			global::AndroidX.Camera.Core.Impl.SessionConfig.SessionError p1;
+
+			public global::AndroidX.Camera.Core.Impl.SessionConfig P0 {
+				get { return p0; }
+			}
+
+			public global::AndroidX.Camera.Core.Impl.SessionConfig.SessionError P1 {
+				get { return p1; }
+			}
 		}
 
 

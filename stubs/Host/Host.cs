@@ -16,5 +16,10 @@ namespace AndroidHost {
 			var made = Vm.CallStatic (cls, ctor, args.Select (a => a is IJavaObject or string ? JavaConvert.ToJava (a) : a).ToArray ());
 			return Java.Lang.Object.GetObject<T> (Vm.Handle (made), JniHandleOwnership.TransferLocalRef)!;
 		}
+
+		/// <summary>Ends a capture request as the camera would: its callbacks hear the result, or the
+		/// failure, or a cancellation when both are null.</summary>
+		public static void Deliver (IJavaObject captureConfig, IJavaObject? result, IJavaObject? failure) =>
+			CameraCore.Deliver (Vm.Get (captureConfig.Handle)!, Vm.Get (result?.Handle ?? IntPtr.Zero), Vm.Get (failure?.Handle ?? IntPtr.Zero));
 	}
 }

@@ -156,6 +156,7 @@ namespace AndroidHost {
 			AndroidOs.Define ();
 			AndroidUtil.Define ();
 			JavaNio.Define ();
+			Camera2.Define ();
 			CameraCore.Define ();
 		}
 
@@ -456,7 +457,8 @@ namespace AndroidHost {
 		/// <summary>A type by "Namespace.Name[, Assembly]", searched in every loaded assembly.</summary>
 		static Type? TypeNamed (string spec)
 		{
-			var name = spec.Split (',') [0].Trim ();
+			var name = spec.Split (',') [0].Trim ().Replace ('/', '+');
+			spec = spec.Replace ('/', '+');
 			return Type.GetType (spec, false) ?? AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (name, false)).FirstOrDefault (t => t != null);
 		}
 

@@ -13,6 +13,7 @@ namespace AndroidHost {
 			DefineValues ();
 			DefineConfig ();
 			DefineExif ();
+			DefineSession ();
 		}
 
 		/// <summary>Equality and hash over the named fields, as a Java value class.</summary>

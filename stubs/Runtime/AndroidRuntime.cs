@@ -134,7 +134,19 @@ namespace Android.Runtime {
 
 		public static IntPtr NewArray<T> (T []? array) => array is null ? IntPtr.Zero : new JArray (array.Select (x => JavaConvert.ToJava (x)).ToArray ()).Handle;
 
-		public static unsafe IntPtr StartCreateInstance (string jniClassName, string signature, JValue* args) => StartCreateInstance (jniClassName, signature);
+		/// <summary>A new instance made by the class's constructor of that signature, if it declares one.</summary>
+		public static unsafe IntPtr StartCreateInstance (string jniClassName, string signature, JValue* args)
+		{
+			var cls = Vm.FindClass (jniClassName);
+			var key = "<init>." + signature;
+			if (!cls.Statics.ContainsKey (key))
+				return StartCreateInstance (jniClassName, signature);
+			var (types, _) = Vm.Parse (key);
+			var a = new object? [types.Length];
+			for (int i = 0; i < types.Length; i++)
+				a [i] = Vm.In (types [i], args [i].Read (types [i]));
+			return Vm.Handle (Vm.CallStatic (cls, key, a));
+		}
 
 		public static IntPtr StartCreateInstance (string jniClassName, string signature)
 		{
@@ -143,6 +155,7 @@ namespace Android.Runtime {
 		}
 
 		public static void FinishCreateInstance (IntPtr handle, string signature) {}
+		public static unsafe void FinishCreateInstance (IntPtr handle, string signature, JValue* args) {}
 	}
 
 	/// <summary>Converts values between the managed side and the VM's Java side.</summary>

@@ -36,6 +36,13 @@ namespace Java.Lang {
 			}
 		}
 
+		/// <summary>Takes the handle of a Java object made for this managed object.</summary>
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			handle = value;
+			Vm.Bind (value, this);
+		}
+
 		public JniObjectReference PeerReference => new JniObjectReference (Handle);
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
@@ -170,6 +177,13 @@ namespace Java.Lang {
 	public interface IRunnable : IJavaObject, IJavaPeerable {
 		[Register ("run", "()V", "GetRunHandler:Java.Lang.IRunnableInvoker, AndroidHost")]
 		void Run ();
+	}
+
+	/// <summary>A managed runnable: Java's run() reaches the action through the connector.</summary>
+	public class Runnable : Object, IRunnable {
+		readonly Action action;
+		public Runnable (Action action) { this.action = action; }
+		public void Run () => action ();
 	}
 
 	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
