@@ -123,3 +123,24 @@ public class SessionTests {
 		Assert.Equal (0, surface.UseCount);
 	}
 }
+
+public class SessionFromUseCaseTests {
+	class Unpacker : Java.Lang.Object, SessionConfig.IOptionUnpacker {
+		public void Unpack (IUseCaseConfig config, SessionConfig.Builder builder) => builder.SetTemplateType (((Integer) config.RetrieveOption (VideoCaptureConfig.OptionVideoFrameRate)!).IntValue ());
+	}
+
+	static readonly ConfigOption UnpackerOption = ConfigOption.Create ("camerax.core.useCase.sessionConfigUnpacker", Class.ForName ("java.lang.Object"));
+
+	static IUseCaseConfig VideoConfig (IMutableConfig bundle) =>
+		Java.Lang.Object.GetObject<IUseCaseConfig> (Host.New<VideoCaptureConfig> ("androidx/camera/core/impl/VideoCaptureConfig", bundle).Handle, JniHandleOwnership.DoNotTransfer)!;
+
+	[Fact]
+	public void CreateFromUsesTheConfigsUnpackerAndNeedsOne ()
+	{
+		var bundle = Host.New<IMutableConfig> ("androidx/camera/core/impl/MutableOptionsBundle");
+		bundle.InsertOption (VideoCaptureConfig.OptionVideoFrameRate, new Integer (3));
+		Assert.Throws<Throwable> (() => SessionConfig.Builder.CreateFrom (VideoConfig (bundle)));
+		bundle.InsertOption (UnpackerOption, new Unpacker ());
+		Assert.Equal (3, SessionConfig.Builder.CreateFrom (VideoConfig (bundle))!.Build ().TemplateType);
+	}
+}

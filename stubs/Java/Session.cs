@@ -48,6 +48,7 @@ namespace AndroidHost {
 			Vm.Interface (Session + "$OptionUnpacker");
 			Vm.Interface (Capture + "$OptionUnpacker");
 			Vm.Interface (Impl + "UseCaseConfig", "androidx/camera/core/internal/TargetConfig", "androidx/camera/core/internal/UseCaseEventConfig", Impl + "ImageInputConfig");
+			Vm.FindClass (Impl + "VideoCaptureConfig").Interfaces.Add (Vm.FindClass (Impl + "UseCaseConfig"));
 			JavaLang.Enum (Session + "$SessionError", "SESSION_ERROR_SURFACE_NEEDS_RESET", "SESSION_ERROR_UNKNOWN");
 			JavaLang.Enum (Impl + "CameraCaptureFailure$Reason", "ERROR");
 			Vm.Define (Impl + "CameraCaptureFailure").Getters (("getReason.()L" + Impl + "CameraCaptureFailure$Reason;", "reason"))
