@@ -47,6 +47,7 @@ static partial class Program {
 		Values ();
 		Configs ();
 		Sessions ();
+		Cameras ();
 	}
 
 	static void Values ()

@@ -155,6 +155,8 @@ namespace AndroidHost {
 			JavaUtil.Define ();
 			AndroidOs.Define ();
 			AndroidUtil.Define ();
+			AndroidGraphics.Define ();
+			Lifecycle.Define ();
 			JavaNio.Define ();
 			Camera2.Define ();
 			CameraCore.Define ();

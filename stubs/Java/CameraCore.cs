@@ -14,6 +14,7 @@ namespace AndroidHost {
 			DefineConfig ();
 			DefineExif ();
 			DefineSession ();
+			DefineCamera ();
 		}
 
 		/// <summary>Equality and hash over the named fields, as a Java value class.</summary>

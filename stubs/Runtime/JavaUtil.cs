@@ -25,6 +25,17 @@ namespace Java.Util.Concurrent {
 	}
 }
 
+namespace Java.Util {
+
+	/// <summary>A set keeping its insertion order.</summary>
+	[Register ("java/util/LinkedHashSet", DoNotGenerateAcw = true)]
+	public class LinkedHashSet : Java.Lang.Object {
+		protected LinkedHashSet (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public int Size () => ((JList) Vm.Get (Handle)!).Items.Count;
+	}
+}
+
 namespace AndroidHost {
 
 	/// <summary>A java.util.List or Set: its items in order.</summary>
