@@ -48,7 +48,7 @@ public class CameraTests {
 		camera.CameraState.RemoveObserver (observer);
 		camera.Release ();
 		Assert.Equal (new [] { "CLOSED", "OPENING", "OPEN", "CLOSING", "CLOSED" }, observer.Heard);
-		Assert.Equal ("RELEASED", camera.CameraInfoInternal!.CameraState!.Value!.ToString ());
+		Assert.Equal (CameraInternalState.Released, camera.CameraInfoInternal!.CameraState!.Value);
 	}
 
 	[Fact]
