@@ -94,6 +94,8 @@ public class ConfigTests {
 		Assert.Equal (48000, video.GetAudioSampleRate (48000));
 		Assert.Throws<Throwable> (() => video.AudioSampleRate);
 		Assert.True (((IConfig) video.Config).ContainsOption (VideoCaptureConfig.OptionBitRate));
+		var target = Java.Lang.Object.GetObject<AndroidX.Camera.Core.Internal.ITargetConfig> (video.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+		Assert.Equal ("30", target.RetrieveOption (VideoCaptureConfig.OptionVideoFrameRate)!.ToString ());
 	}
 
 	[Fact]
