@@ -25,15 +25,6 @@ namespace Android.Graphics {
 	public class Matrix : Java.Lang.Object {
 		protected Matrix (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public Matrix () : base (CameraCore.New ("android/graphics/Matrix", ("values", new float [] { 1, 0, 0, 0, 1, 0, 0, 0, 1 })).Handle, JniHandleOwnership.TransferLocalRef) {}
-
-		public void SetRotate (float degrees)
-		{
-			double r = degrees * Math.PI / 180;
-			float c = (float) Math.Round (Math.Cos (r), 6), s = (float) Math.Round (Math.Sin (r), 6);
-			Vm.Get (Handle)! ["values"] = new float [] { c, -s, 0, s, c, 0, 0, 0, 1 };
-		}
-
-		public void GetValues (float [] values) => ((float []) Vm.Get (Handle)! ["values"]!).CopyTo (values, 0);
 	}
 }
 
