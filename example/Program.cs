@@ -25,7 +25,8 @@ class PrintingMatcher : Java.Lang.Object, IConfigOptionMatcher {
 /// <summary>A deferrable surface that provides a surface it holds.</summary>
 class PreviewSurface : DeferrableSurface {
 	readonly Android.Views.Surface held;
-	public PreviewSurface (string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { held = new Android.Views.Surface (name); }
+	public PreviewSurface (string name) : this (new Android.Views.Surface (name)) {}
+	public PreviewSurface (Android.Views.Surface surface) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { held = surface; }
 	protected override IListenableFuture ProvideSurface () => Futures.ImmediateFuture (held);
 }
 
@@ -48,6 +49,7 @@ static partial class Program {
 		Configs ();
 		Sessions ();
 		Cameras ();
+		Images ();
 	}
 
 	static void Values ()

@@ -1,5 +1,5 @@
 // Stand-in for the Android framework classes that the bindings take and return: Android.OS.Handler
-// and Android.Media.CamcorderProfile, as Java-side objects of the in-process VM.
+// and Android.Media's CamcorderProfile and Image, as Java-side objects of the in-process VM.
 using System;
 using Android.Runtime;
 using AndroidHost;
@@ -17,6 +17,12 @@ namespace Android.OS {
 }
 
 namespace Android.Media {
+
+	/// <summary>A buffer of the host's media stack that an image proxy wraps; the stand-in carries no members.</summary>
+	[Register ("android/media/Image", DoNotGenerateAcw = true)]
+	public class Image : Java.Lang.Object {
+		protected Image (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
 
 	/// <summary>The host's recording profile of a camera and quality: its public fields.</summary>
 	[Register ("android/media/CamcorderProfile", DoNotGenerateAcw = true)]
@@ -52,6 +58,7 @@ namespace AndroidHost {
 
 		public static void Define ()
 		{
+			Vm.Define ("android/media/Image");
 			Vm.Define ("android/os/Handler")
 				.Method ("post.(Ljava/lang/Runnable;)Z", (s, a) => { Vm.Call ((JObject) a [0]!, "run.()V"); return true; });
 			// Frame sizes of the qualities; low is the smallest, high the largest. MPEG-4 file,

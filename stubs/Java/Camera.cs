@@ -147,6 +147,10 @@ namespace AndroidHost {
 					var done = new List<object?> ();
 					foreach (JObject config in JavaUtil.Items ((JObject) a [0]!).Cast<JObject> ()) {
 						var result = Result ((long) (int) (s ["frames"] = (int) (s ["frames"] ?? 0) + 1) * 33_333_333, config.Call ("getTagBundle.()L" + Impl + "TagBundle;"));
+						// Each surface that an image reader stands behind receives the frame.
+						foreach (JObject surface in ListOf (config, "surfaces").Cast<JObject> ())
+							if (surface.Call ("getSurface.()" + future) is JFuture { Done: true, Value: JObject { } target } && target ["reader"] is JObject reader)
+								Produce (reader, (long) result ["timestamp"]!, result ["tagBundle"], (int) info.Call ("getSensorRotationDegrees.()I")!);
 						Deliver (config, result, null);
 						foreach (JObject c in ListOf (info, "sessionCallbacks").Cast<JObject> ())
 							JavaUtil.Execute (c ["executor"], () => Vm.Call ((JObject) c ["callback"]!, "onCaptureCompleted.(L" + Impl + "CameraCaptureResult;)V", result));

@@ -15,6 +15,7 @@ namespace AndroidHost {
 			DefineExif ();
 			DefineSession ();
 			DefineCamera ();
+			DefineImage ();
 		}
 
 		/// <summary>Equality and hash over the named fields, as a Java value class.</summary>
