@@ -15,7 +15,8 @@ namespace AndroidX.Camera.Core.Tests;
 class HeldSurface : DeferrableSurface {
 	public readonly Android.Views.Surface Held;
 	public int Provided;
-	public HeldSurface (string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Held = new Android.Views.Surface (name); }
+	public HeldSurface (string name) : this (new Android.Views.Surface (name)) {}
+	public HeldSurface (Android.Views.Surface held) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Held = held; }
 	protected override IListenableFuture ProvideSurface () { Provided++; return Futures.ImmediateFuture (Held); }
 }
 
