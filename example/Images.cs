@@ -81,7 +81,14 @@ static partial class Program {
 		Console.WriteLine ($"empty reader: {(reader.AcquireLatestImage () is null ? "nothing came" : "an image came")}");
 		reader.Close ();
 
-		var processing = Host.New<IImageReaderProxy> (CameraCore.ProcessingImageReader, 64, 48, 256, 1, new Bundle { CaptureStages = new List<ICaptureStage?> { new Stage (1, new CaptureConfig.Builder ().Build ()), new Stage (2, new CaptureConfig.Builder ().Build ()) } }, new PrintingProcessor ());
+		var settings = Host.New<IMutableConfig> ("androidx/camera/core/impl/MutableOptionsBundle");
+		settings.InsertOption (ImageCaptureConfig.OptionImageCaptureMode, new Integer (1));
+		settings.InsertOption (ImageCaptureConfig.OptionJpegCompressionQuality, new Integer (95));
+		settings.InsertOption (ImageCaptureConfig.OptionCaptureBundle, new Bundle { CaptureStages = new List<ICaptureStage?> { new Stage (1, new CaptureConfig.Builder ().Build ()), new Stage (2, new CaptureConfig.Builder ().Build ()) } });
+		settings.InsertOption (ImageCaptureConfig.OptionCaptureProcessor, new PrintingProcessor ());
+		var capture = Host.New<ImageCaptureConfig> ("androidx/camera/core/impl/ImageCaptureConfig", settings);
+		Console.WriteLine ($"image capture config: mode {capture.CaptureMode} (set {capture.HasCaptureMode}), JPEG quality {capture.JpegQuality}, flash mode {capture.GetFlashMode (2)} (default), {capture.CaptureBundle.CaptureStages!.Count} stages, reader provider {capture.ImageReaderProxyProvider?.ToString () ?? "none"}");
+		var processing = Host.New<IImageReaderProxy> (CameraCore.ProcessingImageReader, 64, 48, 256, 1, capture.CaptureBundle, capture.CaptureProcessor);
 		control.SubmitStillCaptureRequests (new [] { Frame (processing, 10), Frame (processing, 20) }, 0, 0).Get ();
 
 		var filtering = Host.New<IImageReaderProxy> (CameraCore.ProcessingImageReader, 64, 48, 35, 2, new EvenFrames ());

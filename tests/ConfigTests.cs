@@ -99,6 +99,23 @@ public class ConfigTests {
 	}
 
 	[Fact]
+	public void ImageCaptureConfigReadsItsBundle ()
+	{
+		var bundle = Bundle ();
+		var processor = new RecordingProcessor ();
+		bundle.InsertOption (ImageCaptureConfig.OptionJpegCompressionQuality, new Integer (90));
+		bundle.InsertOption (ImageCaptureConfig.OptionCaptureProcessor, processor);
+		var image = Host.New<ImageCaptureConfig> ("androidx/camera/core/impl/ImageCaptureConfig", bundle);
+		Assert.Equal (90, image.JpegQuality);
+		Assert.Same (processor, image.CaptureProcessor);
+		Assert.False (image.HasCaptureMode);
+		Assert.Throws<Throwable> (() => image.CaptureMode);
+		Assert.Equal ((2, 1), (image.GetFlashMode (2), image.GetMaxCaptureStages (1)));
+		Assert.Null (image.ImageReaderProxyProvider);
+		Assert.False (image.IsSoftwareJpegEncoderRequested);
+	}
+
+	[Fact]
 	public void JavaReadsAManagedConfigThroughItsConnectors ()
 	{
 		var config = new MapConfig ();

@@ -1,5 +1,5 @@
 // Stand-in for the Java camera library's configuration family (androidx.camera.core.impl Config,
-// ReadableConfig, MutableConfig, OptionsBundle, VideoCaptureConfig): option bundles keyed by option
+// ReadableConfig, MutableConfig, OptionsBundle, VideoCaptureConfig, ImageCaptureConfig): option bundles keyed by option
 // with a value per priority, and configs that read their options from the config they hold.
 using System;
 using System.Collections.Generic;
@@ -128,6 +128,38 @@ namespace AndroidHost {
 					.Method (getter + ".(I)I", (s, a) => s.Call (configMethods [6], option, JavaLang.Box ((int) a [0]!)) is JBox b ? b.Value : null);
 			}
 			video.Method ("getInputFormat.()I", (s, a) => ((JBox) s.Call (configMethods [5], Vm.FindClass (Impl + "ImageInputConfig$Options").StaticFields ["OPTION_INPUT_FORMAT"])!).Value);
+		}
+
+		/// <summary>ImageCaptureConfig: each getter reads its option from the config it holds; without a
+		/// valueIfMissing a missing option throws, except the flags (false) and the reader provider (null).</summary>
+		static void DefineImageCaptureConfig ()
+		{
+			const string prefix = "camerax.core.imageCapture.";
+			var image = Vm.Define (Impl + "ImageCaptureConfig", "java/lang/Object", Impl + "ImageOutputConfig", Impl + "ImageInputConfig")
+				.Options (prefix, "java/lang/Integer", ("OPTION_IMAGE_CAPTURE_MODE", "captureMode"), ("OPTION_FLASH_MODE", "flashMode"), ("OPTION_BUFFER_FORMAT", "bufferFormat"),
+					("OPTION_MAX_CAPTURE_STAGES", "maxCaptureStages"), ("OPTION_FLASH_TYPE", "flashType"), ("OPTION_JPEG_COMPRESSION_QUALITY", "jpegCompressionQuality"))
+				.Options (prefix, "java/lang/Boolean", ("OPTION_USE_SOFTWARE_JPEG_ENCODER", "useSoftwareJpegEncoder"), ("OPTION_SESSION_PROCESSOR_ENABLED", "sessionProcessorEnabled"))
+				.Options (prefix, Impl + "CaptureBundle", ("OPTION_CAPTURE_BUNDLE", "captureBundle"))
+				.Options (prefix, Impl + "CaptureProcessor", ("OPTION_CAPTURE_PROCESSOR", "captureProcessor"))
+				.Options (prefix, "androidx/camera/core/ImageReaderProxyProvider", ("OPTION_IMAGE_READER_PROXY_PROVIDER", "imageReaderProxyProvider"))
+				.Static ("<init>.(L" + Impl + "Config;)V", a => New (Impl + "ImageCaptureConfig", ("config", a [0] ?? throw Vm.Throw ("java/lang/NullPointerException", "config"))))
+				.Getters (("getConfig.()L" + Impl + "Config;", "config"))
+				.Readable ();
+			var io = Vm.Define ("androidx/camera/core/internal/IoConfig").Options ("camerax.core.io.", "java/util/concurrent/Executor", ("OPTION_IO_EXECUTOR", "ioExecutor"));
+			object? Option (string field) => (field == "OPTION_IO_EXECUTOR" ? io : image).StaticFields [field];
+			foreach (var (getter, field) in new [] { ("getCaptureMode", "OPTION_IMAGE_CAPTURE_MODE"), ("getFlashMode", "OPTION_FLASH_MODE"), ("getMaxCaptureStages", "OPTION_MAX_CAPTURE_STAGES"),
+				("getFlashType", "OPTION_FLASH_TYPE"), ("getJpegQuality", "OPTION_JPEG_COMPRESSION_QUALITY") })
+				image.Method (getter + ".()I", (s, a) => ((JBox) s.Call (configMethods [5], Option (field))!).Value)
+					.Method (getter + ".(I)I", (s, a) => s.Call (configMethods [6], Option (field), JavaLang.Box ((int) a [0]!)) is JBox b ? b.Value : null);
+			foreach (var (getter, field, type) in new [] { ("getBufferFormat", "OPTION_BUFFER_FORMAT", "Ljava/lang/Integer;"), ("getCaptureBundle", "OPTION_CAPTURE_BUNDLE", "L" + Impl + "CaptureBundle;"),
+				("getCaptureProcessor", "OPTION_CAPTURE_PROCESSOR", "L" + Impl + "CaptureProcessor;"), ("getIoExecutor", "OPTION_IO_EXECUTOR", "Ljava/util/concurrent/Executor;") })
+				image.Method (getter + ".()" + type, (s, a) => s.Call (configMethods [5], Option (field)))
+					.Method (getter + ".(" + type + ")" + type, (s, a) => s.Call (configMethods [6], Option (field), a [0]));
+			foreach (var (getter, field) in new [] { ("isSoftwareJpegEncoderRequested", "OPTION_USE_SOFTWARE_JPEG_ENCODER"), ("isSessionProcessorEnabled", "OPTION_SESSION_PROCESSOR_ENABLED") })
+				image.Method (getter + ".()Z", (s, a) => s.Call (configMethods [6], Option (field), JavaLang.Box (false)) is JBox { Value: true });
+			image.Method ("hasCaptureMode.()Z", (s, a) => s.Call (configMethods [0], Option ("OPTION_IMAGE_CAPTURE_MODE")))
+				.Method ("getImageReaderProxyProvider.()Landroidx/camera/core/ImageReaderProxyProvider;", (s, a) => s.Call (configMethods [6], Option ("OPTION_IMAGE_READER_PROXY_PROVIDER"), null))
+				.Method ("getInputFormat.()I", (s, a) => ((JBox) s.Call (configMethods [5], Vm.FindClass (Impl + "ImageInputConfig$Options").StaticFields ["OPTION_INPUT_FORMAT"])!).Value);
 		}
 	}
 }

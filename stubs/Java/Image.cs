@@ -60,6 +60,7 @@ namespace AndroidHost {
 				.Method ("getImageProxy.(I)Lcom/google/common/util/concurrent/ListenableFuture;", (s, a) => ((Dictionary<int, JObject>) s ["images"]!).TryGetValue ((int) a [0]!, out var image)
 					? JFuture.Of (image) : Failed ("java/lang/IllegalArgumentException", $"ImageProxyBundle does not contain this id: {a [0]}"));
 			DefineProcessing ();
+			DefineImageCaptureConfig ();
 		}
 
 		static JObject NewReader (int width, int height, int format, int maxImages)
