@@ -50,6 +50,7 @@ static partial class Program {
 		Sessions ();
 		Cameras ();
 		Images ();
+		Requests ();
 	}
 
 	static void Values ()

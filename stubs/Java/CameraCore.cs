@@ -16,6 +16,7 @@ namespace AndroidHost {
 			DefineSession ();
 			DefineCamera ();
 			DefineImage ();
+			DefineSurfaceRequest ();
 		}
 
 		/// <summary>Equality and hash over the named fields, as a Java value class.</summary>
