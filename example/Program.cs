@@ -51,6 +51,7 @@ static partial class Program {
 		Cameras ();
 		Images ();
 		Requests ();
+		UseCases ();
 	}
 
 	static void Values ()

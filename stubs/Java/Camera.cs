@@ -37,7 +37,7 @@ namespace AndroidHost {
 			Vm.Interface (Core + "ExposureState");
 			Vm.Interface (Impl + "CameraControlInternal", Core + "CameraControl");
 			Vm.Interface (Impl + "CameraInfoInternal", Core + "CameraInfo");
-			Vm.Interface (Impl + "CameraInternal");
+			Vm.Interface (Impl + "CameraInternal", Vm.Interface (Core + "UseCase$StateChangeCallback").Name);
 			var states = JavaLang.Enum (Impl + "CameraInternal$State", "PENDING_OPEN", "OPENING", "OPEN", "CLOSING", "CLOSED", "RELEASING", "RELEASED");
 			JavaLang.Enum (Impl + "SurfaceConfig$ConfigType", "PRIV", "YUV", "JPEG", "RAW");
 			JavaLang.Enum (Impl + "SurfaceConfig$ConfigSize", "VGA", "PREVIEW", "RECORD", "MAXIMUM");
@@ -78,12 +78,28 @@ namespace AndroidHost {
 				.Method ("open.()V", (s, a) => { MoveTo (s, "OPENING", "OPEN"); return null; })
 				.Method ("close.()V", (s, a) => { MoveTo (s, "CLOSING", "CLOSED"); return null; })
 				.Method ("release.()" + future, (s, a) => { MoveTo (s, "RELEASING", "RELEASED"); return JFuture.Of (null); })
-				.Method ("attachUseCases.(Ljava/util/Collection;)V", (s, a) => { ListOf (s, "attached").AddRange (JavaUtil.Items ((JObject) a [0]!).Where (u => !ListOf (s, "attached").Contains (u))); return null; })
-				.Method ("detachUseCases.(Ljava/util/Collection;)V", (s, a) => { foreach (var u in JavaUtil.Items ((JObject) a [0]!)) { ListOf (s, "attached").Remove (u); ListOf (s, "active").Remove (u); } return null; })
-				.Method ("onUseCaseActive.(L" + Core + "UseCase;)V", (s, a) => { if (!ListOf (s, "active").Contains (a [0])) ListOf (s, "active").Add (a [0]); return null; })
-				.Method ("onUseCaseInactive.(L" + Core + "UseCase;)V", (s, a) => ListOf (s, "active").Remove (a [0]))
-				.Method ("onUseCaseUpdated.(L" + Core + "UseCase;)V", (s, a) => null)
-				.Method ("onUseCaseReset.(L" + Core + "UseCase;)V", (s, a) => null)
+				// Attached use cases hear that they are attached and detached; an active one's session
+				// surfaces are in use by the camera until it goes inactive, and are taken anew when it
+				// is updated or reset.
+				.Method ("attachUseCases.(Ljava/util/Collection;)V", (s, a) => {
+					foreach (JObject u in JavaUtil.Items ((JObject) a [0]!).Where (u => !ListOf (s, "attached").Contains (u)).Cast<JObject> ()) {
+						ListOf (s, "attached").Add (u);
+						u.Call ("onStateAttached.()V");
+					}
+					return null;
+				})
+				.Method ("detachUseCases.(Ljava/util/Collection;)V", (s, a) => {
+					foreach (JObject u in JavaUtil.Items ((JObject) a [0]!).Where (ListOf (s, "attached").Contains).Cast<JObject> ()) {
+						Use (s, u, false);
+						ListOf (s, "attached").Remove (u);
+						u.Call ("onStateDetached.()V");
+					}
+					return null;
+				})
+				.Method ("onUseCaseActive.(L" + Core + "UseCase;)V", (s, a) => Use (s, (JObject) a [0]!, true))
+				.Method ("onUseCaseInactive.(L" + Core + "UseCase;)V", (s, a) => Use (s, (JObject) a [0]!, false))
+				.Method ("onUseCaseUpdated.(L" + Core + "UseCase;)V", (s, a) => Use (s, (JObject) a [0]!, ListOf (s, "active").Contains (a [0])))
+				.Method ("onUseCaseReset.(L" + Core + "UseCase;)V", (s, a) => Use (s, (JObject) a [0]!, ListOf (s, "active").Contains (a [0])))
 				.Method ("getCameraInternals.()Ljava/util/LinkedHashSet;", (s, a) => JavaUtil.NewSet (new object? [] { s }));
 
 			// Camera info: what the device is and what its controls last set.
@@ -207,6 +223,25 @@ namespace AndroidHost {
 		/// <summary>At most three surfaces, of which at most one at the sensor's maximum size.</summary>
 		static bool Supported (IEnumerable<object?> configs) =>
 			configs.Count () <= 3 && configs.Count (c => (string) ((JBox) ((JObject) c!) ["size"]!).Value == "MAXIMUM") <= 1;
+
+		/// <summary>Releases the session surfaces the camera holds for the use case, then, when it is
+		/// active, takes those of its current session config.</summary>
+		static object? Use (JObject camera, JObject useCase, bool active)
+		{
+			var held = (Dictionary<JObject, List<JObject>>) (camera ["inUse"] ??= new Dictionary<JObject, List<JObject>> ());
+			if (held.Remove (useCase, out var surfaces))
+				foreach (var surface in surfaces)
+					surface.Call ("decrementUseCount.()V");
+			ListOf (camera, "active").Remove (useCase);
+			if (!active)
+				return null;
+			ListOf (camera, "active").Add (useCase);
+			var session = (JObject) useCase.Call ("getSessionConfig.()L" + Session + ";")!;
+			held [useCase] = JavaUtil.Items ((JObject) session.Call ("getSurfaces.()Ljava/util/List;")!).Cast<JObject> ().ToList ();
+			foreach (var surface in held [useCase])
+				surface.Call ("incrementUseCount.()V");
+			return null;
+		}
 
 		static void MoveTo (JObject camera, params string [] steps)
 		{

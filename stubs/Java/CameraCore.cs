@@ -17,6 +17,7 @@ namespace AndroidHost {
 			DefineCamera ();
 			DefineImage ();
 			DefineSurfaceRequest ();
+			DefineUseCase ();
 		}
 
 		/// <summary>Equality and hash over the named fields, as a Java value class.</summary>
