@@ -61,12 +61,15 @@ static partial class Program {
 		return builder.Build ();
 	}
 
+	/// <summary>The stand-in device's back camera, as an app gets it from its camera backend.</summary>
+	static ICameraInternal BackCamera () => Host.New<ICameraFactoryProvider> (CameraCore.CameraFactoryProvider)
+		.NewInstance (new Android.Content.Context (), CameraThreadConfig.Create (new DirectExecutor (), new Android.OS.Handler ()), null!).GetCamera ("0");
+
 	static void Images ()
 	{
 		Console.WriteLine ("== Images");
 		var executor = new DirectExecutor ();
-		var control = Host.New<ICameraFactoryProvider> (CameraCore.CameraFactoryProvider)
-			.NewInstance (new Android.Content.Context (), CameraThreadConfig.Create (executor, new Android.OS.Handler ()), null!).GetCamera ("0").CameraControlInternal!;
+		var control = BackCamera ().CameraControlInternal!;
 		var reader = Host.New<IImageReaderProxyProvider> (CameraCore.ImageReaderProxyProvider).NewInstance (64, 48, 35, 2, 0);
 		reader.SetOnImageAvailableListener (new PrintingImageListener (), executor);
 		control.SubmitStillCaptureRequests (new [] { Frame (reader, 1), Frame (reader, 2) }, 0, 0).Get ();

@@ -31,8 +31,7 @@ static partial class Program {
 	{
 		Console.WriteLine ("== Surface requests");
 		var executor = new DirectExecutor ();
-		var camera = Host.New<ICameraFactoryProvider> (CameraCore.CameraFactoryProvider)
-			.NewInstance (new Android.Content.Context (), CameraThreadConfig.Create (executor, new Android.OS.Handler ()), null!).GetCamera ("0");
+		var camera = BackCamera ();
 
 		var request = Host.New<SurfaceRequest> (CameraCore.SurfaceRequest, new Android.Util.Size (1280, 720), camera);
 		request.SetTransformationInfoListener (executor, new PrintingInfoListener ());

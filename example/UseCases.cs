@@ -56,8 +56,7 @@ static partial class Program {
 	static void UseCases ()
 	{
 		Console.WriteLine ("== Use cases");
-		var camera = Host.New<ICameraFactoryProvider> (CameraCore.CameraFactoryProvider)
-			.NewInstance (new Android.Content.Context (), CameraThreadConfig.Create (new DirectExecutor (), new Android.OS.Handler ()), null!).GetCamera ("0");
+		var camera = BackCamera ();
 		var useCase = new StreamUseCase ();
 		useCase.OnAttach (camera, null, useCase.GetDefaultConfig (true, null));
 		camera.AttachUseCases (new UseCase? [] { useCase });

@@ -18,7 +18,7 @@ class RecordingObserver : Java.Lang.Object, IObservableObserver {
 class ManagedQuirk : Java.Lang.Object, IQuirk {}
 
 public class CameraTests {
-	static ICameraFactory Factory (CameraSelector? limit = null) => Host.New<ICameraFactoryProvider> (CameraCore.CameraFactoryProvider)
+	internal static ICameraFactory Factory (CameraSelector? limit = null) => Host.New<ICameraFactoryProvider> (CameraCore.CameraFactoryProvider)
 		.NewInstance (new Android.Content.Context (), CameraThreadConfig.Create (new DirectExecutor (), new Android.OS.Handler ()), limit!);
 
 	static ICameraDeviceSurfaceManager Manager (ICameraFactory f) => Host.New<ICameraDeviceSurfaceManagerProvider> ("androidx/camera/core/impl/CameraDeviceSurfaceManager$Provider$Device")

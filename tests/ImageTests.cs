@@ -47,8 +47,7 @@ class OddFramesProcessor : Java.Lang.Object, IImageInfoProcessor {
 }
 
 public class ImageTests {
-	static readonly ICameraControlInternal control = Host.New<ICameraFactoryProvider> (CameraCore.CameraFactoryProvider)
-		.NewInstance (new Android.Content.Context (), CameraThreadConfig.Create (new DirectExecutor (), new Android.OS.Handler ()), null!).GetCamera ("0").CameraControlInternal!;
+	static readonly ICameraControlInternal control = CameraTests.Factory ().GetCamera ("0").CameraControlInternal!;
 
 	static IImageReaderProxy Reader (int format = 35, int maxImages = 2) => Host.New<IImageReaderProxyProvider> (CameraCore.ImageReaderProxyProvider).NewInstance (8, 4, format, maxImages, 0);
 

@@ -24,8 +24,7 @@ class CountingRunnable : Java.Lang.Object, IRunnable {
 }
 
 public class SurfaceRequestTests {
-	static SurfaceRequest Request () => Host.New<SurfaceRequest> (CameraCore.SurfaceRequest, new Android.Util.Size (640, 480),
-		Host.New<ICameraFactoryProvider> (CameraCore.CameraFactoryProvider).NewInstance (new Android.Content.Context (), CameraThreadConfig.Create (new DirectExecutor (), new Android.OS.Handler ()), null!).GetCamera ("0"));
+	static SurfaceRequest Request () => Host.New<SurfaceRequest> (CameraCore.SurfaceRequest, new Android.Util.Size (640, 480), CameraTests.Factory ().GetCamera ("0"));
 
 	[Fact]
 	public void ProvidedSurfaceReachesTheCameraAndIsReportedUsedWhenClosed ()

@@ -55,8 +55,7 @@ class RecordingUseCase : UseCase {
 }
 
 public class UseCaseTests {
-	static ICameraInternal Camera () => Host.New<ICameraFactoryProvider> (CameraCore.CameraFactoryProvider)
-		.NewInstance (new Android.Content.Context (), CameraThreadConfig.Create (new DirectExecutor (), new Android.OS.Handler ()), null!).GetCamera ("0");
+	static ICameraInternal Camera () => CameraTests.Factory ().GetCamera ("0");
 
 	static IUseCaseConfig Named (string name, int priority)
 	{
