@@ -22,9 +22,8 @@ class StreamUseCase : UseCase {
 
 	public override IUseCaseConfig? GetDefaultConfig (bool applyDefaultConfig, IUseCaseConfigFactory? factory)
 	{
-		var builder = GetUseCaseConfigBuilder (null)!;
+		var builder = GetUseCaseConfigBuilder (applyDefaultConfig ? factory!.GetConfig (UseCaseConfigFactoryCaptureType.Preview, 0) : null)!;
 		builder.SetTargetName ("Stream");
-		builder.SetSurfaceOccupancyPriority (applyDefaultConfig ? 1 : 0);
 		return Java.Lang.Object.GetObject<IUseCaseConfig> (builder.UseCaseConfig.Handle, JniHandleOwnership.DoNotTransfer);
 	}
 
@@ -58,7 +57,8 @@ static partial class Program {
 		Console.WriteLine ("== Use cases");
 		var camera = BackCamera ();
 		var useCase = new StreamUseCase ();
-		useCase.OnAttach (camera, null, useCase.GetDefaultConfig (true, null));
+		var defaults = Host.New<IUseCaseConfigFactoryProvider> (CameraCore.UseCaseConfigFactoryProvider).NewInstance (new Android.Content.Context ());
+		useCase.OnAttach (camera, null, useCase.GetDefaultConfig (true, defaults));
 		camera.AttachUseCases (new UseCase? [] { useCase });
 		Console.WriteLine ($"use case {useCase.Name} on camera {useCase.Camera!.CameraInfoInternal!.CameraId}, its merged config holds {string.Join (", ", useCase.CurrentConfig!.ListOptions ().Select (o => o.Id))}");
 		useCase.UpdateSuggestedResolution (new Android.Util.Size (1920, 1080));

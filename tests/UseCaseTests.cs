@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 using AndroidHost;
 using AndroidX.Camera.Core.Impl;
@@ -125,5 +126,19 @@ public class UseCaseTests {
 		Assert.Null (useCase.Camera);
 		useCase.Notify ("active");
 		Assert.Equal (0, useCase.Surface.UseCount);
+	}
+
+	[Fact]
+	public void BackendDefaultsCarryTheSessionTemplateOfEachCaptureType ()
+	{
+		var factory = Host.New<IUseCaseConfigFactoryProvider> (CameraCore.UseCaseConfigFactoryProvider).NewInstance (new Android.Content.Context ());
+		int Template (UseCaseConfigFactoryCaptureType type, int mode)
+		{
+			var config = factory.GetConfig (type, mode);
+			var option = config.ListOptions ().Single (o => o.Id == "camerax.core.useCase.defaultSessionConfig");
+			return Java.Lang.Object.GetObject<SessionConfig> (config.RetrieveOption (option)!.Handle, JniHandleOwnership.DoNotTransfer)!.TemplateType;
+		}
+		Assert.Equal ((1, 3, 1, 5), (Template (UseCaseConfigFactoryCaptureType.Preview, 0), Template (UseCaseConfigFactoryCaptureType.VideoCapture, 0),
+			Template (UseCaseConfigFactoryCaptureType.ImageCapture, 0), Template (UseCaseConfigFactoryCaptureType.ImageCapture, 2)));
 	}
 }

@@ -4,7 +4,9 @@
 // suggested resolution, tells its state change callbacks (the camera) when it is active, inactive,
 // updated or reset, and keeps its rotation, crop rect, sensor-to-buffer matrix and session config.
 // Managed subclasses of UseCase get this as their Java side; the builder is reached through
-// Host.New<IUseCaseConfigBuilder> (CameraCore.UseCaseConfigBuilder, config).
+// Host.New<IUseCaseConfigBuilder> (CameraCore.UseCaseConfigBuilder, config). The camera backend's
+// use case config factory, Host.New<IUseCaseConfigFactoryProvider> (UseCaseConfigFactoryProvider),
+// gives each capture type its default session and capture templates.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,6 +14,7 @@ using System.Linq;
 namespace AndroidHost {
 	public static partial class CameraCore {
 		public const string UseCaseConfigBuilder = Impl + "UseCaseConfig$Builder$Device";
+		public const string UseCaseConfigFactoryProvider = Impl + "UseCaseConfigFactory$Provider$Device";
 		const string UseCase = Core + "UseCase";
 
 		static void DefineUseCase ()
@@ -45,6 +48,30 @@ namespace AndroidHost {
 				.Method ("setTargetName.(Ljava/lang/String;)Ljava/lang/Object;", Put (target, "OPTION_TARGET_NAME"))
 				.Method ("setTargetClass.(Ljava/lang/Class;)Ljava/lang/Object;", Put (target, "OPTION_TARGET_CLASS"))
 				.Method ("setUseCaseEventCallback.(L" + UseCase + "$EventCallback;)Ljava/lang/Object;", Put (events, "OPTION_USE_CASE_EVENT_CALLBACK"));
+
+			// Templates: preview 1, still capture 2, record 3, zero shutter lag 5 (image capture mode 2).
+			const string factory = Impl + "UseCaseConfigFactory";
+			JavaLang.Enum (factory + "$CaptureType", "IMAGE_CAPTURE", "PREVIEW", "IMAGE_ANALYSIS", "VIDEO_CAPTURE");
+			JObject Template (string builder, int template, string built)
+			{
+				var b = Vm.FindClass (builder);
+				var made = b.Factory! (b);
+				made.Call ("setTemplateType.(I)V", template);
+				return (JObject) made.Call ("build.()L" + built + ";")!;
+			}
+			Vm.Define (factory + "$Device", "java/lang/Object", Vm.Interface (factory).Name)
+				.Method ("getConfig.(L" + factory + "$CaptureType;I)L" + Impl + "Config;", (s, a) => {
+					var type = (string) ((JBox) a [0]!).Value;
+					var defaults = new JBundle ();
+					Insert (defaults, useCaseOptions.StaticFields ["OPTION_DEFAULT_SESSION_CONFIG"], 2,
+						Template (Session + "$Builder", type == "VIDEO_CAPTURE" ? 3 : type == "IMAGE_CAPTURE" && (int) a [1]! == 2 ? 5 : 1, Session));
+					Insert (defaults, useCaseOptions.StaticFields ["OPTION_DEFAULT_CAPTURE_CONFIG"], 2,
+						Template (Capture + "$Builder", type switch { "IMAGE_CAPTURE" => 2, "VIDEO_CAPTURE" => 3, _ => 1 }, Capture));
+					return defaults;
+				});
+			Vm.Define (UseCaseConfigFactoryProvider, "java/lang/Object", Vm.Interface (factory + "$Provider").Name)
+				.Static ("<init>.()V", a => New (UseCaseConfigFactoryProvider))
+				.Method ("newInstance.(Landroid/content/Context;)L" + factory + ";", (s, a) => New (factory + "$Device"));
 
 			object? Option (JObject? current, JClass options, string field) => current is null ? null : Vm.Call (current, configMethods [6], options.StaticFields [field], null);
 			JObject CameraInfo (object? cam) => (JObject) ((JObject) cam!).Call ("getCameraInfoInternal.()" + info)!;
