@@ -1,6 +1,7 @@
 // The use case job: a use case written in C# attached to the stand-in camera, its config merged
-// through its overrides, a suggested resolution, its state going active and inactive (the camera
-// taking and releasing its session surface), rotation, crop rect and matrix, and its detach.
+// through its overrides from the backend's defaults and its builders (a target rotation of 90°), a
+// suggested resolution, its state going active and inactive (the camera taking and releasing its
+// session surface), rotation, crop rect and matrix, and its detach.
 using System;
 using System.Linq;
 using AndroidHost;
@@ -24,6 +25,7 @@ class StreamUseCase : UseCase {
 	{
 		var builder = GetUseCaseConfigBuilder (applyDefaultConfig ? factory!.GetConfig (UseCaseConfigFactoryCaptureType.Preview, 0) : null)!;
 		builder.SetTargetName ("Stream");
+		Java.Lang.Object.GetObject<IImageOutputConfigBuilder> (builder.Handle, JniHandleOwnership.DoNotTransfer)!.SetTargetRotation (1);
 		return Java.Lang.Object.GetObject<IUseCaseConfig> (builder.UseCaseConfig.Handle, JniHandleOwnership.DoNotTransfer);
 	}
 
@@ -63,7 +65,7 @@ static partial class Program {
 		Console.WriteLine ($"use case {useCase.Name} on camera {useCase.Camera!.CameraInfoInternal!.CameraId}, its merged config holds {string.Join (", ", useCase.CurrentConfig!.ListOptions ().Select (o => o.Id))}");
 		useCase.UpdateSuggestedResolution (new Android.Util.Size (1920, 1080));
 		Console.WriteLine ($"resolution {useCase.AttachedSurfaceResolution!.Width}x{useCase.AttachedSurfaceResolution.Height}; {useCase.ResolutionInfo}");
-		Console.WriteLine ($"rotation 1 set: {useCase.Rotate (1)}, again: {useCase.Rotate (1)}");
+		Console.WriteLine ($"rotation 0 set: {useCase.Rotate (0)}, again: {useCase.Rotate (0)}");
 		useCase.ViewPortCropRect = new Android.Graphics.Rect (0, 140, 1920, 940);
 		useCase.SetSensorToBufferTransformMatrix (new Android.Graphics.Matrix ());
 		Console.WriteLine ($"with a view port: {useCase.ResolutionInfo}");

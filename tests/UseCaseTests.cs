@@ -63,6 +63,7 @@ public class UseCaseTests {
 		var b = RecordingUseCase.Builder (null);
 		b.SetTargetName (name);
 		b.SetSurfaceOccupancyPriority (priority);
+		Java.Lang.Object.GetObject<IImageOutputConfigBuilder> (b.Handle, JniHandleOwnership.DoNotTransfer)!.SetTargetRotation (1);
 		return RecordingUseCase.Config (b);
 	}
 
@@ -78,8 +79,9 @@ public class UseCaseTests {
 		Assert.Equal (new [] { "builder", "merge 0", "attached", "state attached" }, useCase.Heard);
 		Assert.Equal (new [] { "attach 0" }, useCase.Events.Heard);
 		Assert.Equal ("extended", useCase.Name);
-		Assert.Equal (3, useCase.CurrentConfig!.ListOptions ().Count);
+		Assert.Equal (4, useCase.CurrentConfig!.ListOptions ().Count);
 		Assert.Equal ("0", useCase.Id);
+		Assert.False (useCase.Rotate (1));
 	}
 
 	[Fact]

@@ -34,7 +34,17 @@ namespace AndroidHost {
 			// The builder keeps each option it is given at OPTIONAL priority; its config is a copy.
 			JMethod Put (JClass options, string field, Func<object?, object?>? box = null) => (s, a) => { Insert ((JBundle) s ["options"]!, options.StaticFields [field], 2, box is null ? a [0] : box (a [0])); return s; };
 			Vm.Define (Impl + "UseCaseConfig$Device", "java/lang/Object", Impl + "UseCaseConfig").Getters (("getConfig.()L" + Impl + "Config;", "config")).Readable ();
-			Vm.Define (UseCaseConfigBuilder, "java/lang/Object", Impl + "UseCaseConfig$Builder")
+			var output = Vm.Define (Impl + "ImageOutputConfig$Options").Options ("camerax.core.imageOutput.", "java/lang/Integer", ("OPTION_TARGET_ROTATION", "targetRotation"), ("OPTION_TARGET_ASPECT_RATIO", "targetAspectRatio"))
+				.Options ("camerax.core.imageOutput.", "android/util/Size", ("OPTION_TARGET_RESOLUTION", "targetResolution"), ("OPTION_DEFAULT_RESOLUTION", "defaultResolution"), ("OPTION_MAX_RESOLUTION", "maxResolution"))
+				.Options ("camerax.core.imageOutput.", "java/util/List", ("OPTION_SUPPORTED_RESOLUTIONS", "supportedResolutions"));
+			Func<object?, object?> boxed = v => JavaLang.Box ((int) v!);
+			Vm.Define (UseCaseConfigBuilder, "java/lang/Object", Impl + "UseCaseConfig$Builder", Impl + "ImageOutputConfig$Builder")
+				.Method ("setTargetRotation.(I)Ljava/lang/Object;", Put (output, "OPTION_TARGET_ROTATION", boxed))
+				.Method ("setTargetAspectRatio.(I)Ljava/lang/Object;", Put (output, "OPTION_TARGET_ASPECT_RATIO", boxed))
+				.Method ("setTargetResolution.(Landroid/util/Size;)Ljava/lang/Object;", Put (output, "OPTION_TARGET_RESOLUTION"))
+				.Method ("setDefaultResolution.(Landroid/util/Size;)Ljava/lang/Object;", Put (output, "OPTION_DEFAULT_RESOLUTION"))
+				.Method ("setMaxResolution.(Landroid/util/Size;)Ljava/lang/Object;", Put (output, "OPTION_MAX_RESOLUTION"))
+				.Method ("setSupportedResolutions.(Ljava/util/List;)Ljava/lang/Object;", Put (output, "OPTION_SUPPORTED_RESOLUTIONS"))
 				.Static ("<init>.(L" + Impl + "Config;)V", a => { var options = new JBundle (); if (a [0] is JObject c) Merge (options, c); return New (UseCaseConfigBuilder, ("options", options)); })
 				.Method ("getMutableConfig.()L" + Impl + "MutableConfig;", (s, a) => s ["options"])
 				.Method ("getUseCaseConfig.()" + config, (s, a) => New (Impl + "UseCaseConfig$Device", ("config", CopyOf ((JBundle) s ["options"]!))))
@@ -44,7 +54,7 @@ namespace AndroidHost {
 				.Method ("setDefaultCaptureConfig.(L" + Capture + ";)Ljava/lang/Object;", Put (useCaseOptions, "OPTION_DEFAULT_CAPTURE_CONFIG"))
 				.Method ("setDefaultSessionConfig.(L" + Session + ";)Ljava/lang/Object;", Put (useCaseOptions, "OPTION_DEFAULT_SESSION_CONFIG"))
 				.Method ("setSessionOptionUnpacker.(L" + Session + "$OptionUnpacker;)Ljava/lang/Object;", Put (useCaseOptions, "OPTION_SESSION_CONFIG_UNPACKER"))
-				.Method ("setSurfaceOccupancyPriority.(I)Ljava/lang/Object;", Put (useCaseOptions, "OPTION_SURFACE_OCCUPANCY_PRIORITY", v => JavaLang.Box ((int) v!)))
+				.Method ("setSurfaceOccupancyPriority.(I)Ljava/lang/Object;", Put (useCaseOptions, "OPTION_SURFACE_OCCUPANCY_PRIORITY", boxed))
 				.Method ("setTargetName.(Ljava/lang/String;)Ljava/lang/Object;", Put (target, "OPTION_TARGET_NAME"))
 				.Method ("setTargetClass.(Ljava/lang/Class;)Ljava/lang/Object;", Put (target, "OPTION_TARGET_CLASS"))
 				.Method ("setUseCaseEventCallback.(L" + UseCase + "$EventCallback;)Ljava/lang/Object;", Put (events, "OPTION_USE_CASE_EVENT_CALLBACK"));
@@ -83,10 +93,10 @@ namespace AndroidHost {
 					("getViewPortCropRect.()Landroid/graphics/Rect;", "viewPortCropRect"))
 				.Method ("setViewPortCropRect.(Landroid/graphics/Rect;)V", (s, a) => Set (s, "viewPortCropRect", a [0]))
 				.Method ("setSensorToBufferTransformMatrix.(Landroid/graphics/Matrix;)V", (s, a) => Set (s, "sensorToBufferMatrix", a [0]))
-				.Method ("getTargetRotationInternal.()I", (s, a) => s ["targetRotation"] ?? 0)
+				.Method ("getTargetRotationInternal.()I", (s, a) => s ["targetRotation"] ?? (Option ((JObject?) s ["currentConfig"], output, "OPTION_TARGET_ROTATION") as JBox)?.Value ?? 0)
 				.Method ("getAppTargetRotation.()I", (s, a) => s.Call ("getTargetRotationInternal.()I"))
 				.Method ("setTargetRotationInternal.(I)Z", (s, a) => {
-					if (JavaUtil.Same (s ["targetRotation"] ?? 0, a [0]))
+					if (JavaUtil.Same (s.Call ("getTargetRotationInternal.()I"), a [0]))
 						return false;
 					s ["targetRotation"] = a [0];
 					return true;
