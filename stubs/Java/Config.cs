@@ -1,6 +1,7 @@
 // Stand-in for the Java camera library's configuration family (androidx.camera.core.impl Config,
-// ReadableConfig, MutableConfig, OptionsBundle, VideoCaptureConfig, ImageCaptureConfig): option bundles keyed by option
-// with a value per priority, and configs that read their options from the config they hold.
+// ReadableConfig, MutableConfig, OptionsBundle, VideoCaptureConfig, ImageCaptureConfig): option
+// bundles keyed by option with a value per priority, and configs that read their options from the
+// config they hold.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -121,13 +122,18 @@ namespace AndroidHost {
 				.Getters (("getConfig.()L" + Impl + "Config;", "config"))
 				.Readable ();
 			Vm.Define (Impl + "ImageInputConfig$Options").Options ("camerax.core.imageInput.", "java/lang/Integer", ("OPTION_INPUT_FORMAT", "inputFormat"));
-			foreach (var (getter, field) in new [] { ("getVideoFrameRate", "OPTION_VIDEO_FRAME_RATE"), ("getBitRate", "OPTION_BIT_RATE"), ("getIFrameInterval", "OPTION_INTRA_FRAME_INTERVAL"),
-				("getAudioBitRate", "OPTION_AUDIO_BIT_RATE"), ("getAudioSampleRate", "OPTION_AUDIO_SAMPLE_RATE"), ("getAudioChannelCount", "OPTION_AUDIO_CHANNEL_COUNT"), ("getAudioMinBufferSize", "OPTION_AUDIO_MIN_BUFFER_SIZE") }) {
-				var option = video.StaticFields [field];
-				video.Method (getter + ".()I", (s, a) => ((JBox) s.Call (configMethods [5], option)!).Value)
-					.Method (getter + ".(I)I", (s, a) => s.Call (configMethods [6], option, JavaLang.Box ((int) a [0]!)) is JBox b ? b.Value : null);
-			}
-			video.Method ("getInputFormat.()I", (s, a) => ((JBox) s.Call (configMethods [5], Vm.FindClass (Impl + "ImageInputConfig$Options").StaticFields ["OPTION_INPUT_FORMAT"])!).Value);
+			video.IntGetters (field => video.StaticFields [field], ("getVideoFrameRate", "OPTION_VIDEO_FRAME_RATE"), ("getBitRate", "OPTION_BIT_RATE"), ("getIFrameInterval", "OPTION_INTRA_FRAME_INTERVAL"),
+				("getAudioBitRate", "OPTION_AUDIO_BIT_RATE"), ("getAudioSampleRate", "OPTION_AUDIO_SAMPLE_RATE"), ("getAudioChannelCount", "OPTION_AUDIO_CHANNEL_COUNT"), ("getAudioMinBufferSize", "OPTION_AUDIO_MIN_BUFFER_SIZE"));
+		}
+
+		/// <summary>Int getters of an image input config reading their options, each without and with
+		/// a valueIfMissing, and getInputFormat.</summary>
+		static JClass IntGetters (this JClass cls, Func<string, object?> option, params (string getter, string field) [] getters)
+		{
+			foreach (var (getter, field) in getters)
+				cls.Method (getter + ".()I", (s, a) => ((JBox) s.Call (configMethods [5], option (field))!).Value)
+					.Method (getter + ".(I)I", (s, a) => s.Call (configMethods [6], option (field), JavaLang.Box ((int) a [0]!)) is JBox b ? b.Value : null);
+			return cls.Method ("getInputFormat.()I", (s, a) => ((JBox) s.Call (configMethods [5], Vm.FindClass (Impl + "ImageInputConfig$Options").StaticFields ["OPTION_INPUT_FORMAT"])!).Value);
 		}
 
 		/// <summary>ImageCaptureConfig: each getter reads its option from the config it holds; without a
@@ -147,10 +153,8 @@ namespace AndroidHost {
 				.Readable ();
 			var io = Vm.Define ("androidx/camera/core/internal/IoConfig").Options ("camerax.core.io.", "java/util/concurrent/Executor", ("OPTION_IO_EXECUTOR", "ioExecutor"));
 			object? Option (string field) => (field == "OPTION_IO_EXECUTOR" ? io : image).StaticFields [field];
-			foreach (var (getter, field) in new [] { ("getCaptureMode", "OPTION_IMAGE_CAPTURE_MODE"), ("getFlashMode", "OPTION_FLASH_MODE"), ("getMaxCaptureStages", "OPTION_MAX_CAPTURE_STAGES"),
-				("getFlashType", "OPTION_FLASH_TYPE"), ("getJpegQuality", "OPTION_JPEG_COMPRESSION_QUALITY") })
-				image.Method (getter + ".()I", (s, a) => ((JBox) s.Call (configMethods [5], Option (field))!).Value)
-					.Method (getter + ".(I)I", (s, a) => s.Call (configMethods [6], Option (field), JavaLang.Box ((int) a [0]!)) is JBox b ? b.Value : null);
+			image.IntGetters (Option, ("getCaptureMode", "OPTION_IMAGE_CAPTURE_MODE"), ("getFlashMode", "OPTION_FLASH_MODE"), ("getMaxCaptureStages", "OPTION_MAX_CAPTURE_STAGES"),
+				("getFlashType", "OPTION_FLASH_TYPE"), ("getJpegQuality", "OPTION_JPEG_COMPRESSION_QUALITY"));
 			foreach (var (getter, field, type) in new [] { ("getBufferFormat", "OPTION_BUFFER_FORMAT", "Ljava/lang/Integer;"), ("getCaptureBundle", "OPTION_CAPTURE_BUNDLE", "L" + Impl + "CaptureBundle;"),
 				("getCaptureProcessor", "OPTION_CAPTURE_PROCESSOR", "L" + Impl + "CaptureProcessor;"), ("getIoExecutor", "OPTION_IO_EXECUTOR", "Ljava/util/concurrent/Executor;") })
 				image.Method (getter + ".()" + type, (s, a) => s.Call (configMethods [5], Option (field)))
@@ -158,8 +162,7 @@ namespace AndroidHost {
 			foreach (var (getter, field) in new [] { ("isSoftwareJpegEncoderRequested", "OPTION_USE_SOFTWARE_JPEG_ENCODER"), ("isSessionProcessorEnabled", "OPTION_SESSION_PROCESSOR_ENABLED") })
 				image.Method (getter + ".()Z", (s, a) => s.Call (configMethods [6], Option (field), JavaLang.Box (false)) is JBox { Value: true });
 			image.Method ("hasCaptureMode.()Z", (s, a) => s.Call (configMethods [0], Option ("OPTION_IMAGE_CAPTURE_MODE")))
-				.Method ("getImageReaderProxyProvider.()Landroidx/camera/core/ImageReaderProxyProvider;", (s, a) => s.Call (configMethods [6], Option ("OPTION_IMAGE_READER_PROXY_PROVIDER"), null))
-				.Method ("getInputFormat.()I", (s, a) => ((JBox) s.Call (configMethods [5], Vm.FindClass (Impl + "ImageInputConfig$Options").StaticFields ["OPTION_INPUT_FORMAT"])!).Value);
+				.Method ("getImageReaderProxyProvider.()Landroidx/camera/core/ImageReaderProxyProvider;", (s, a) => s.Call (configMethods [6], Option ("OPTION_IMAGE_READER_PROXY_PROVIDER"), null));
 		}
 	}
 }
