@@ -34,12 +34,12 @@ namespace AndroidHost {
 				.Method ("close.()V", (s, a) => { s ["closed"] = true; ((Queue<JObject>) s ["queue"]!).Clear (); return null; });
 
 			// An image and its planes answer until it is closed; closing gives its place back to the reader.
-			JMethod Open (Func<JObject, object?> body) => (s, a) => (s ["proxy"] as JObject ?? s) ["closed"] is true ? throw Vm.Throw ("java/lang/IllegalStateException", "Image is already closed") : body (s);
+			JMethod Open (JMethod body) => (s, a) => (s ["proxy"] as JObject ?? s) ["closed"] is true ? throw Vm.Throw ("java/lang/IllegalStateException", "Image is already closed") : body (s, a);
 			Vm.Define (Proxy + "$Device", "java/lang/Object", Proxy)
-				.Method ("getFormat.()I", Open (s => s ["format"])).Method ("getWidth.()I", Open (s => s ["width"])).Method ("getHeight.()I", Open (s => s ["height"]))
-				.Method ("getCropRect.()Landroid/graphics/Rect;", Open (s => s ["crop"])).Method ("getImage.()Landroid/media/Image;", Open (s => s ["image"]))
-				.Method ("getImageInfo.()L" + Core + "ImageInfo;", Open (s => s ["info"])).Method ("getPlanes.()[L" + Proxy + "$PlaneProxy;", Open (s => s ["planes"]))
-				.Method ("setCropRect.(Landroid/graphics/Rect;)V", (s, a) => Open (s => s ["crop"] = Crop (s, (JObject?) a [0])) (s, a))
+				.Method ("getFormat.()I", Open ((s, a) => s ["format"])).Method ("getWidth.()I", Open ((s, a) => s ["width"])).Method ("getHeight.()I", Open ((s, a) => s ["height"]))
+				.Method ("getCropRect.()Landroid/graphics/Rect;", Open ((s, a) => s ["crop"])).Method ("getImage.()Landroid/media/Image;", Open ((s, a) => s ["image"]))
+				.Method ("getImageInfo.()L" + Core + "ImageInfo;", Open ((s, a) => s ["info"])).Method ("getPlanes.()[L" + Proxy + "$PlaneProxy;", Open ((s, a) => s ["planes"]))
+				.Method ("setCropRect.(Landroid/graphics/Rect;)V", Open ((s, a) => s ["crop"] = Crop (s, (JObject?) a [0])))
 				.Method ("close.()V", (s, a) => {
 					if (s ["closed"] is not true) {
 						s ["closed"] = true;
@@ -49,7 +49,7 @@ namespace AndroidHost {
 					return null;
 				});
 			Vm.Define (Proxy + "$PlaneProxy$Device", "java/lang/Object", Proxy + "$PlaneProxy")
-				.Method ("getBuffer.()Ljava/nio/ByteBuffer;", Open (s => s ["buffer"])).Method ("getRowStride.()I", Open (s => s ["rowStride"])).Method ("getPixelStride.()I", Open (s => s ["pixelStride"]));
+				.Method ("getBuffer.()Ljava/nio/ByteBuffer;", Open ((s, a) => s ["buffer"])).Method ("getRowStride.()I", Open ((s, a) => s ["rowStride"])).Method ("getPixelStride.()I", Open ((s, a) => s ["pixelStride"]));
 			Vm.Define (Core + "ImageInfo$Device", "java/lang/Object", Core + "ImageInfo")
 				.Getters (("getTagBundle.()L" + Impl + "TagBundle;", "tagBundle"), ("getTimestamp.()J", "timestamp"), ("getRotationDegrees.()I", "rotation"))
 				.Method ("populateExifData.(L" + Exif + "$Builder;)V", (s, a) => ((JObject) a [0]!).Call ("setOrientationDegrees.(I)L" + Exif + "$Builder;", s ["rotation"]));
