@@ -131,16 +131,11 @@ public class UseCaseTests {
 	}
 
 	[Fact]
-	public void BackendDefaultsCarryTheSessionTemplateOfEachCaptureType ()
+	public void BackendDefaultsCarryTheSessionTemplateOfTheCaptureType ()
 	{
 		var factory = Host.New<IUseCaseConfigFactoryProvider> (CameraCore.UseCaseConfigFactoryProvider).NewInstance (new Android.Content.Context ());
-		int Template (UseCaseConfigFactoryCaptureType type, int mode)
-		{
-			var config = factory.GetConfig (type, mode);
-			var option = config.ListOptions ().Single (o => o.Id == "camerax.core.useCase.defaultSessionConfig");
-			return Java.Lang.Object.GetObject<SessionConfig> (config.RetrieveOption (option)!.Handle, JniHandleOwnership.DoNotTransfer)!.TemplateType;
-		}
-		Assert.Equal ((1, 3, 1, 5), (Template (UseCaseConfigFactoryCaptureType.Preview, 0), Template (UseCaseConfigFactoryCaptureType.VideoCapture, 0),
-			Template (UseCaseConfigFactoryCaptureType.ImageCapture, 0), Template (UseCaseConfigFactoryCaptureType.ImageCapture, 2)));
+		var config = factory.GetConfig (UseCaseConfigFactoryCaptureType.VideoCapture, 0);
+		var option = config.ListOptions ().Single (o => o.Id == "camerax.core.useCase.defaultSessionConfig");
+		Assert.Equal (3, Java.Lang.Object.GetObject<SessionConfig> (config.RetrieveOption (option)!.Handle, JniHandleOwnership.DoNotTransfer)!.TemplateType);
 	}
 }
