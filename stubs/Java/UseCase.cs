@@ -83,7 +83,7 @@ namespace AndroidHost {
 				.Static ("<init>.()V", a => New (UseCaseConfigFactoryProvider))
 				.Method ("newInstance.(Landroid/content/Context;)L" + factory + ";", (s, a) => New (factory + "$Device"));
 
-			object? Option (JObject? current, JClass options, string field) => current is null ? null : Vm.Call (current, configMethods [6], options.StaticFields [field], null);
+			object? Option (JObject useCase, JClass options, string field) => useCase ["currentConfig"] is JObject current ? Vm.Call (current, configMethods [6], options.StaticFields [field], null) : null;
 			JObject CameraInfo (object? cam) => (JObject) ((JObject) cam!).Call ("getCameraInfoInternal.()" + info)!;
 			List<object?> Callbacks (JObject s) => ListOf (s, "stateCallbacks");
 			void Notify (JObject s, string what) { foreach (JObject cb in Callbacks (s).ToArray ().Cast<JObject> ()) cb.Call ("onUseCase" + what + ".(L" + UseCase + ";)V", s); }
@@ -93,7 +93,7 @@ namespace AndroidHost {
 					("getViewPortCropRect.()Landroid/graphics/Rect;", "viewPortCropRect"))
 				.Method ("setViewPortCropRect.(Landroid/graphics/Rect;)V", (s, a) => Set (s, "viewPortCropRect", a [0]))
 				.Method ("setSensorToBufferTransformMatrix.(Landroid/graphics/Matrix;)V", (s, a) => Set (s, "sensorToBufferMatrix", a [0]))
-				.Method ("getTargetRotationInternal.()I", (s, a) => s ["targetRotation"] ?? (Option ((JObject?) s ["currentConfig"], output, "OPTION_TARGET_ROTATION") as JBox)?.Value ?? 0)
+				.Method ("getTargetRotationInternal.()I", (s, a) => s ["targetRotation"] ?? (Option (s, output, "OPTION_TARGET_ROTATION") as JBox)?.Value ?? 0)
 				.Method ("getAppTargetRotation.()I", (s, a) => s.Call ("getTargetRotationInternal.()I"))
 				.Method ("setTargetRotationInternal.(I)Z", (s, a) => {
 					if (JavaUtil.Same (s.Call ("getTargetRotationInternal.()I"), a [0]))
@@ -104,8 +104,8 @@ namespace AndroidHost {
 				.Method ("getCameraControl.()L" + Impl + "CameraControlInternal;", (s, a) => ((JObject?) s ["camera"])?.Call ("getCameraControlInternal.()L" + Impl + "CameraControlInternal;"))
 				.Method ("getCameraId.()Ljava/lang/String;", (s, a) => CameraInfo (s ["camera"] ?? throw Vm.Throw ("java/lang/NullPointerException", "No camera attached to use case: " + s.Class.JavaName)).Call ("getCameraId.()Ljava/lang/String;"))
 				.Method ("isCurrentCamera.(Ljava/lang/String;)Z", (s, a) => s ["camera"] is JObject c && JavaLang.Str (CameraInfo (c).Call ("getCameraId.()Ljava/lang/String;")) == JavaLang.Str (a [0]))
-				.Method ("getName.()Ljava/lang/String;", (s, a) => Option ((JObject?) s ["currentConfig"], target, "OPTION_TARGET_NAME") ?? "<UnknownUseCase-" + s.GetHashCode () + ">")
-				.Method ("getImageFormat.()I", (s, a) => Option ((JObject?) s ["currentConfig"], Vm.FindClass (Impl + "ImageInputConfig$Options"), "OPTION_INPUT_FORMAT") is JBox f ? f.Value : 0)
+				.Method ("getName.()Ljava/lang/String;", (s, a) => Option (s, target, "OPTION_TARGET_NAME") ?? "<UnknownUseCase-" + s.GetHashCode () + ">")
+				.Method ("getImageFormat.()I", (s, a) => Option (s, Vm.FindClass (Impl + "ImageInputConfig$Options"), "OPTION_INPUT_FORMAT") is JBox f ? f.Value : 0)
 				.Method ("getSessionConfig.()L" + Session + ";", (s, a) => s ["sessionConfig"] ??= Vm.CallStatic (Vm.FindClass (Session), "defaultEmptySessionConfig.()L" + Session + ";", new object? [0]))
 				.Method ("updateSessionConfig.(L" + Session + ";)V", (s, a) => Set (s, "sessionConfig", a [0]))
 				.Method ("getRelativeRotation.(" + camera + ")I", (s, a) => CameraInfo (a [0]).Call ("getSensorRotationDegrees.(I)I", s.Call ("getTargetRotationInternal.()I")))
@@ -133,14 +133,14 @@ namespace AndroidHost {
 					if (Vm.IsInstanceOf (cam, Vm.FindClass (UseCase + "$StateChangeCallback")))
 						Callbacks (s).Add (cam);
 					s ["currentConfig"] = s.Call ("mergeConfigs.(" + info + config + config + ")" + config, CameraInfo (cam), a [1], a [2]);
-					if (Option ((JObject?) s ["currentConfig"], events, "OPTION_USE_CASE_EVENT_CALLBACK") is JObject callback)
+					if (Option (s, events, "OPTION_USE_CASE_EVENT_CALLBACK") is JObject callback)
 						callback.Call ("onAttach.(L" + Core + "CameraInfo;)V", CameraInfo (cam));
 					s.Call ("onAttached.()V");
 					return null;
 				})
 				.Method ("onDetach.(" + camera + ")V", (s, a) => {
 					s.Call ("onDetached.()V");
-					if (Option ((JObject?) s ["currentConfig"], events, "OPTION_USE_CASE_EVENT_CALLBACK") is JObject callback)
+					if (Option (s, events, "OPTION_USE_CASE_EVENT_CALLBACK") is JObject callback)
 						callback.Call ("onDetach.()V");
 					Callbacks (s).Remove (a [0]);
 					(s ["camera"], s ["attachedResolution"], s ["extendedConfig"], s ["cameraConfig"], s ["currentConfig"]) = (null, null, null, null, s ["useCaseConfig"]);
