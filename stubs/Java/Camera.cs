@@ -114,7 +114,7 @@ namespace AndroidHost {
 				.Method ("getSensorRotationDegrees.(I)I", (s, a) => {
 					int r = (int) a [0]!;
 					if (r < 0 || r > 3)
-						throw Vm.Throw ("java/lang/IllegalArgumentException", "Unsupported surface rotation: " + r);
+						throw Vm.Throw ("java/lang/IllegalArgumentException", "No surface rotation has the value " + r);
 					var d = DeviceOf (s ["id"]);
 					return d.LensFacing == 1 ? (d.Sensor - r * 90 + 360) % 360 : (d.Sensor + r * 90) % 360;
 				})
@@ -141,7 +141,7 @@ namespace AndroidHost {
 				.Method ("enableTorch.(Z)" + future, (s, a) => {
 					var info = (JObject) s ["info"]!;
 					if (info ["flash"] is not true)
-						return Failed ("java/lang/IllegalStateException", "No flash unit");
+						return Failed ("java/lang/IllegalStateException", "This camera has no flash.");
 					Lifecycle.Post ((JObject) info ["torch"]!, JavaLang.Box ((bool) a [0]! ? 1 : 0));
 					return JFuture.Of (null);
 				})
@@ -154,7 +154,7 @@ namespace AndroidHost {
 					var exposure = (JObject) ((JObject) s ["info"]!) ["exposure"]!;
 					int i = (int) a [0]!, lo = (int) ((JBox) ((JObject) exposure ["range"]!) ["lower"]!).Value, hi = (int) ((JBox) ((JObject) exposure ["range"]!) ["upper"]!).Value;
 					if (i < lo || i > hi)
-						return Failed ("java/lang/IllegalArgumentException", $"Requested exposure compensation {i} is not within valid range [{lo}..{hi}]");
+						return Failed ("java/lang/IllegalArgumentException", $"Exposure index {i} lies outside {lo} to {hi}");
 					exposure ["index"] = i;
 					return JFuture.Of (JavaLang.Box (i));
 				})
@@ -260,7 +260,7 @@ namespace AndroidHost {
 			var info = (JObject) control ["info"]!;
 			var d = DeviceOf (info ["id"]);
 			if (ratio is { } r && (r < 1f || r > d.MaxZoom) || linear is { } l && (l < 0f || l > 1f))
-				return Failed ("java/lang/IllegalArgumentException", ratio != null ? $"Requested zoom ratio {ratio} is not within valid range [1.0, {d.MaxZoom}]" : $"Requested linear zoom {linear} is not within valid range [0, 1]");
+				return Failed ("java/lang/IllegalArgumentException", ratio != null ? $"Zoom ratio {ratio} lies outside 1.0 to {d.MaxZoom}" : $"Linear zoom {linear} lies outside 0 to 1");
 			float zr = ratio ?? 1f + linear!.Value * (d.MaxZoom - 1f);
 			Lifecycle.Post ((JObject) info ["zoom"]!, New (Core + "ZoomState", ("zoomRatio", zr), ("linearZoom", (zr - 1f) / (d.MaxZoom - 1f)), ("min", 1f), ("max", d.MaxZoom)));
 			return JFuture.Of (null);

@@ -52,7 +52,7 @@ namespace AndroidHost {
 				.Value ("cameraExecutor", "schedulerHandler");
 			thread.Static ("create.(Ljava/util/concurrent/Executor;Landroid/os/Handler;)L" + Impl + "CameraThreadConfig;", a => {
 				if (a [0] is null || a [1] is null)
-					throw Vm.Throw ("java/lang/NullPointerException", a [0] is null ? "Null cameraExecutor" : "Null schedulerHandler");
+					throw Vm.Throw ("java/lang/NullPointerException", a [0] is null ? "a camera thread config needs a camera executor" : "a camera thread config needs a scheduler handler");
 				return New (Impl + "CameraThreadConfig$Impl", ("cameraExecutor", a [0]), ("schedulerHandler", a [1]));
 			});
 
@@ -62,7 +62,7 @@ namespace AndroidHost {
 		static JObject NewOption (object? id, object? valueClass, object? token)
 		{
 			if (id is null || valueClass is null)
-				throw Vm.Throw ("java/lang/NullPointerException", id is null ? "Null id" : "Null valueClass");
+				throw Vm.Throw ("java/lang/NullPointerException", id is null ? "an option needs an id" : "an option needs a value class");
 			return New (Impl + "Config$Option$Impl", ("id", id), ("valueClass", valueClass), ("token", token));
 		}
 

@@ -31,7 +31,7 @@ namespace AndroidHost {
 
 		static JBox Priority (int ordinal) => (JBox) ((JArray) Vm.CallStatic (Vm.FindClass (Impl + "Config$OptionPriority"), "values.()[" + Pri, new object? [0])!).Items [ordinal]!;
 
-		static Exception Missing (object? option) => Vm.Throw ("java/lang/IllegalArgumentException", "Option does not exist: " + ((JObject?) option)? ["id"]);
+		static Exception Missing (object? option) => Vm.Throw ("java/lang/IllegalArgumentException", "No value is held for option " + ((JObject?) option)? ["id"]);
 
 		static void DefineConfig ()
 		{
@@ -91,7 +91,7 @@ namespace AndroidHost {
 			if (values is null)
 				b.Options.Add (((JObject) option, values = new ()));
 			if (priority == 1 && values.TryGetValue (1, out var held) && !JavaUtil.Same (held, value))
-				throw Vm.Throw ("java/lang/IllegalArgumentException", $"Option values conflicts: {((JObject) option) ["id"]}, existing value (REQUIRED)={held}, conflicting (REQUIRED)={value}");
+				throw Vm.Throw ("java/lang/IllegalArgumentException", $"Option {((JObject) option) ["id"]} already holds {held} as a required value; {value} cannot also be required");
 			values [priority] = value;
 			return null;
 		}

@@ -46,7 +46,7 @@ namespace AndroidHost {
 				.Method ("setImageHeight.(I)" + b, Set (a => ("ImageLength", a [0]!.ToString ())))
 				.Method ("setOrientationDegrees.(I)" + b, Set (a => ("Orientation", ((((int) a [0]! % 360) + 360) % 360) switch {
 					0 => "1", 90 => "6", 180 => "3", 270 => "8",
-					_ => throw Vm.Throw ("java/lang/IllegalArgumentException", $"Unexpected orientation: {a [0]}"),
+					_ => throw Vm.Throw ("java/lang/IllegalArgumentException", $"An orientation of {a [0]} degrees is not a multiple of 90"),
 				})))
 				.Method ("setFlashState.(Landroidx/camera/core/impl/CameraCaptureMetaData$FlashState;)" + b, Set (a => ("Flash", ((JBox) a [0]!).Value switch {
 					"FIRED" => "1", "UNKNOWN" => null, _ => "0",

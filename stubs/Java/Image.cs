@@ -34,7 +34,7 @@ namespace AndroidHost {
 				.Method ("close.()V", (s, a) => { s ["closed"] = true; ((Queue<JObject>) s ["queue"]!).Clear (); return null; });
 
 			// An image and its planes answer until it is closed; closing gives its place back to the reader.
-			JMethod Open (JMethod body) => (s, a) => (s ["proxy"] as JObject ?? s) ["closed"] is true ? throw Vm.Throw ("java/lang/IllegalStateException", "Image is already closed") : body (s, a);
+			JMethod Open (JMethod body) => (s, a) => (s ["proxy"] as JObject ?? s) ["closed"] is true ? throw Vm.Throw ("java/lang/IllegalStateException", "This image was closed.") : body (s, a);
 			Vm.Define (Proxy + "$Device", "java/lang/Object", Proxy)
 				.Method ("getFormat.()I", Open ((s, a) => s ["format"])).Method ("getWidth.()I", Open ((s, a) => s ["width"])).Method ("getHeight.()I", Open ((s, a) => s ["height"]))
 				.Method ("getCropRect.()Landroid/graphics/Rect;", Open ((s, a) => s ["crop"])).Method ("getImage.()Landroid/media/Image;", Open ((s, a) => s ["image"]))
@@ -58,7 +58,7 @@ namespace AndroidHost {
 			Vm.Define (Impl + "ImageProxyBundle$Device", "java/lang/Object", Impl + "ImageProxyBundle")
 				.Method ("getCaptureIds.()Ljava/util/List;", (s, a) => JavaUtil.NewList (((Dictionary<int, JObject>) s ["images"]!).Keys.Select (k => (object?) JavaLang.Box (k))))
 				.Method ("getImageProxy.(I)Lcom/google/common/util/concurrent/ListenableFuture;", (s, a) => ((Dictionary<int, JObject>) s ["images"]!).TryGetValue ((int) a [0]!, out var image)
-					? JFuture.Of (image) : Failed ("java/lang/IllegalArgumentException", $"ImageProxyBundle does not contain this id: {a [0]}"));
+					? JFuture.Of (image) : Failed ("java/lang/IllegalArgumentException", $"No image with capture id {a [0]} is in this bundle"));
 			DefineProcessing ();
 			DefineImageCaptureConfig ();
 		}
@@ -80,7 +80,7 @@ namespace AndroidHost {
 			if (queue.Count == 0)
 				return null;
 			if ((int) reader ["acquired"]! >= (int) reader ["maxImages"]!)
-				throw Vm.Throw ("java/lang/IllegalStateException", $"maxImages ({reader ["maxImages"]}) has already been acquired, call close() before acquiring more.");
+				throw Vm.Throw ("java/lang/IllegalStateException", $"All {reader ["maxImages"]} images of this reader are out; close one to take another.");
 			while (latest && queue.Count > 1)
 				queue.Dequeue ();
 			reader ["acquired"] = (int) reader ["acquired"]! + 1;
@@ -156,7 +156,7 @@ namespace AndroidHost {
 			cls.Static ("<init>.(IIIIL" + Impl + "CaptureBundle;L" + Impl + "CaptureProcessor;)V", a => {
 				var stages = a [4] is JObject bundle && bundle.Call ("getCaptureStages.()Ljava/util/List;") is JObject list ? JavaUtil.Items (list).Cast<JObject> ().ToList () : new List<JObject> ();
 				if (stages.Count == 0)
-					throw Vm.Throw ("java/lang/IllegalArgumentException", "CaptureBundle is lacking any CaptureStages.");
+					throw Vm.Throw ("java/lang/IllegalArgumentException", "The capture bundle holds no capture stage.");
 				var ids = stages.Select (st => (int) st.Call ("getId.()I")!).ToList ();
 				var processor = (JObject) a [5]!;
 				var self = Make ((int) a [0]!, (int) a [1]!, (int) a [2]!, (int) a [3]!, ids.Count);

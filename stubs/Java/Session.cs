@@ -115,7 +115,7 @@ namespace AndroidHost {
 			b.Static ("createFrom.(L" + Impl + "UseCaseConfig;)" + builder, a => {
 				var config = (JObject) a [0]!;
 				var unpacker = Vm.Call (config, configMethods [6], Vm.FindClass (Impl + "UseCaseConfig$Options").StaticFields ["OPTION_SESSION_CONFIG_UNPACKER"], null)
-					?? throw Vm.Throw ("java/lang/IllegalStateException", "Implementation is missing option unpacker for " + Vm.Call (config, "toString.()Ljava/lang/String;"));
+					?? throw Vm.Throw ("java/lang/IllegalStateException", "No session config unpacker is set in " + Vm.Call (config, "toString.()Ljava/lang/String;"));
 				var made = b.Factory! (b);
 				Vm.Call ((JObject) unpacker, "unpack.(L" + Impl + "UseCaseConfig;" + builder + ")V", config, made);
 				return made;
@@ -164,18 +164,18 @@ namespace AndroidHost {
 			Vm.Define (Surface)
 				.Field ("SIZE_UNDEFINED", New ("android/util/Size", ("width", 0), ("height", 0)))
 				.Method ("getSurface.()" + future, (s, a) => s ["closed"] is true
-					? new JFuture ().Also (f => f.Complete (null, new JThrowable (closedName, "DeferrableSurface already closed.")))
+					? new JFuture ().Also (f => f.Complete (null, new JThrowable (closedName, "This surface was closed; it gives no surface any more.")))
 					: s.Call ("provideSurface.()" + future))
 				.Method ("getTerminationFuture.()" + future, (s, a) => Termination (s))
 				.Method ("getUseCount.()I", (s, a) => Uses (s))
 				.Method ("incrementUseCount.()V", (s, a) => {
 					if (Uses (s) == 0 && s ["closed"] is true)
-						throw Vm.Throw (closedName, "Cannot begin use on a closed surface.");
+						throw Vm.Throw (closedName, "A closed surface takes no new use.");
 					return s ["useCount"] = Uses (s) + 1;
 				})
 				.Method ("decrementUseCount.()V", (s, a) => {
 					if (Uses (s) == 0)
-						throw Vm.Throw ("java/lang/IllegalStateException", "Decrementing use count occurs more times than incrementing");
+						throw Vm.Throw ("java/lang/IllegalStateException", "The use count is already zero; there is no use to end.");
 					s ["useCount"] = Uses (s) - 1;
 					Terminate (s);
 					return null;

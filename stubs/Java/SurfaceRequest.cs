@@ -18,7 +18,7 @@ namespace AndroidHost {
 			const string info = SurfaceRequest + "$TransformationInfo";
 			Vm.Interface (SurfaceRequest + "$TransformationInfoListener");
 			Vm.Define (info).Static ("of.(Landroid/graphics/Rect;II)L" + info + ";", a =>
-				New (info + "$Impl", ("cropRect", a [0] ?? throw Vm.Throw ("java/lang/NullPointerException", "Null cropRect")), ("rotationDegrees", a [1]), ("targetRotation", a [2])));
+				New (info + "$Impl", ("cropRect", a [0] ?? throw Vm.Throw ("java/lang/NullPointerException", "transformation info needs a crop rect")), ("rotationDegrees", a [1]), ("targetRotation", a [2])));
 			Vm.Define (info + "$Impl", info).Value ("cropRect", "rotationDegrees", "targetRotation")
 				.Getters (("getCropRect.()Landroid/graphics/Rect;", "cropRect"), ("getRotationDegrees.()I", "rotationDegrees"), ("getTargetRotation.()I", "targetRotation"))
 				.Method ("toString.()Ljava/lang/String;", (s, a) => $"TransformationInfo{{cropRect={((JObject) s ["cropRect"]!).Call ("toString.()Ljava/lang/String;")}, rotationDegrees={s ["rotationDegrees"]}, targetRotation={s ["targetRotation"]}}}");
@@ -55,7 +55,7 @@ namespace AndroidHost {
 					Report (a [1], a [2], f.Cancelled ? RequestCancelled : f.Error != null ? WillNotProvide : AlreadyProvided, a [0]);
 					return null;
 				})
-				.Method ("willNotProvideSurface.()Z", (s, a) => ((JFuture) s ["surfaceFuture"]!).Complete (null, new JThrowable ("java/lang/IllegalStateException", "Surface request will not complete.")))
+				.Method ("willNotProvideSurface.()Z", (s, a) => ((JFuture) s ["surfaceFuture"]!).Complete (null, new JThrowable ("java/lang/IllegalStateException", "No surface will be given for this request.")))
 				.Method ("addRequestCancellationListener.(" + exec + "Ljava/lang/Runnable;)V", (s, a) => {
 					if (((JFuture) s ["surfaceFuture"]!).Cancelled)
 						JavaUtil.Execute (a [0], () => Vm.Call ((JObject) a [1]!, "run.()V"));

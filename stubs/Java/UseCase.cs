@@ -102,7 +102,7 @@ namespace AndroidHost {
 					return true;
 				})
 				.Method ("getCameraControl.()L" + Impl + "CameraControlInternal;", (s, a) => ((JObject?) s ["camera"])?.Call ("getCameraControlInternal.()L" + Impl + "CameraControlInternal;"))
-				.Method ("getCameraId.()Ljava/lang/String;", (s, a) => CameraInfo (s ["camera"] ?? throw Vm.Throw ("java/lang/NullPointerException", "No camera attached to use case: " + s.Class.JavaName)).Call ("getCameraId.()Ljava/lang/String;"))
+				.Method ("getCameraId.()Ljava/lang/String;", (s, a) => CameraInfo (s ["camera"] ?? throw Vm.Throw ("java/lang/NullPointerException", "Use case " + s.Class.JavaName + " is not attached to a camera")).Call ("getCameraId.()Ljava/lang/String;"))
 				.Method ("isCurrentCamera.(Ljava/lang/String;)Z", (s, a) => s ["camera"] is JObject c && JavaLang.Str (CameraInfo (c).Call ("getCameraId.()Ljava/lang/String;")) == JavaLang.Str (a [0]))
 				.Method ("getName.()Ljava/lang/String;", (s, a) => Option (s, target, "OPTION_TARGET_NAME") ?? "<UnknownUseCase-" + s.GetHashCode () + ">")
 				.Method ("getImageFormat.()I", (s, a) => Option (s, Vm.FindClass (Impl + "ImageInputConfig$Options"), "OPTION_INPUT_FORMAT") is JBox f ? f.Value : 0)
