@@ -234,16 +234,19 @@ namespace AndroidX.Camera.Core.Impl {
 			if (id_submitStillCaptureRequests_Ljava_util_List_II == IntPtr.Zero)
 				id_submitStillCaptureRequests_Ljava_util_List_II = JNIEnv.GetMethodID (class_ref, "submitStillCaptureRequests", "(Ljava/util/List;II)Lcom/google/common/util/concurrent/ListenableFuture;");
 			IntPtr native_p0 = JavaList<global::AndroidX.Camera.Core.Impl.CaptureConfig>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (p2);
-			var __ret = global::Java.Lang.Object.GetObject<global::Google.Common.Util.Concurrent.IListenableFuture> (JNIEnv.CallObjectMethod (Handle, id_submitStillCaptureRequests_Ljava_util_List_II, __args), JniHandleOwnership.TransferLocalRef);
-			// The temporary list reference is deleted only after the call and the wrapping of its
-			// result, because Java reads the list during the call. This keeps one local reference
-			// per call from being left in the frame.
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				var __ret = global::Java.Lang.Object.GetObject<global::Google.Common.Util.Concurrent.IListenableFuture> (JNIEnv.CallObjectMethod (Handle, id_submitStillCaptureRequests_Ljava_util_List_II, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// The temporary list reference is deleted only after the call and the wrapping of
+				// its result, because Java reads the list during the call, and also when either
+				// throws. This keeps one local reference per call from being left in the frame.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		IntPtr id_cancelFocusAndMetering;

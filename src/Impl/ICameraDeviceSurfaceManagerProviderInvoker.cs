@@ -61,20 +61,23 @@ namespace AndroidX.Camera.Core.Impl {
 			if (id_newInstance_Landroid_content_Context_Ljava_lang_Object_Ljava_util_Set_ == IntPtr.Zero)
 				id_newInstance_Landroid_content_Context_Ljava_lang_Object_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "newInstance", "(Landroid/content/Context;Ljava/lang/Object;Ljava/util/Set;)Landroidx/camera/core/impl/CameraDeviceSurfaceManager;");
 			// The Java set must stay alive for the whole call, so it is deleted only after the
-			// result has been wrapped.
+			// result has been wrapped, or after the call throws.
 			IntPtr native_p2 = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (p2);
-			// Three stack-allocated JNI argument slots, filled in the order given by the method
-			// signature and valid only inside this method.
-			JValue* __args = stackalloc JValue [3];
-			// A null managed argument reaches Java as a null reference.
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			__args [2] = new JValue (native_p2);
-			// TransferLocalRef gives the returned local reference to the wrapper, so this method
-			// does not delete it.
-			var __rm = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraDeviceSurfaceManager> (JNIEnv.CallObjectMethod  (Handle, id_newInstance_Landroid_content_Context_Ljava_lang_Object_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p2);
-			return __rm;
+			try {
+				// Three stack-allocated JNI argument slots, filled in the order given by the method
+				// signature and valid only inside this method.
+				JValue* __args = stackalloc JValue [3];
+				// A null managed argument reaches Java as a null reference.
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JValue (native_p2);
+				// TransferLocalRef gives the returned local reference to the wrapper, so this method
+				// does not delete it.
+				var __rm = global::Java.Lang.Object.GetObject<global::AndroidX.Camera.Core.Impl.ICameraDeviceSurfaceManager> (JNIEnv.CallObjectMethod  (Handle, id_newInstance_Landroid_content_Context_Ljava_lang_Object_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		/// <summary>

@@ -81,6 +81,14 @@ namespace AndroidX.Camera.Core.Impl {
 		/// </summary>
 		IntPtr class_ref;
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		public ICameraInternalInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			// `GetObjectClass` yields a local reference. It is promoted to a global reference, and

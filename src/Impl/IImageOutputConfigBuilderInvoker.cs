@@ -118,11 +118,14 @@ internal class IImageOutputConfigBuilderInvoker : Java.Lang.Object, IImageOutput
 		if (id_setSupportedResolutions_Ljava_util_List_ == IntPtr.Zero)
 			id_setSupportedResolutions_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setSupportedResolutions", "(Ljava/util/List;)Ljava/lang/Object;");
 		IntPtr native_resolutions = JavaList<Android.Util.Pair>.ToLocalJniHandle (resolutions);
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (native_resolutions);
-		var __ret = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setSupportedResolutions_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-		JNIEnv.DeleteLocalRef (native_resolutions);
-		return __ret;
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_resolutions);
+			var __ret = global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setSupportedResolutions_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+		} finally {
+			JNIEnv.DeleteLocalRef (native_resolutions);
+		}
 	}
 
 	static Delegate cb_setTargetAspectRatio_I;

@@ -60,6 +60,14 @@ namespace AndroidX.Camera.Core.Internal {
 
 		IntPtr class_ref;
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// GetObjectClass returns a local reference, which is promoted to a global one so it
 		/// outlives the current JNI frame, then the local copy is released.
