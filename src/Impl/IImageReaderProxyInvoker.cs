@@ -53,6 +53,14 @@ namespace AndroidX.Camera.Core.Impl {
 			return handle;
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		public IImageReaderProxyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
