@@ -1,4 +1,4 @@
-// The camera jobs: the stand-in device's factory, a camera's state, info and control, still
+// The camera calls: the stand-in device's factory, a camera's state, info and control, still
 // captures and the surface manager.
 using System;
 using System.Linq;
@@ -38,7 +38,7 @@ static partial class Program {
 
 		var info = camera.CameraInfoInternal!;
 		Console.WriteLine ($"camera {info.CameraId}: lens facing {info.LensFacing}, {info.CameraSelector}, sensor {info.SensorRotationDegrees}°, {info.GetSensorRotationDegrees (1)}° at rotation 90, flash {info.HasFlashUnit}, {info.ImplementationType}");
-		Console.WriteLine ($"exposure index {info.ExposureState!.ExposureCompensationIndex} in {info.ExposureState.ExposureCompensationRange}, step {info.ExposureState.ExposureCompensationStep}; 1080p profile {info.CamcorderProfileProvider!.HasProfile (6)}");
+		Console.WriteLine ($"exposure index {info.ExposureState!.ExposureCompensationIndex} in {info.ExposureState.ExposureCompensationRange}, step {info.ExposureState.ExposureCompensationStep}; 1080p profile {info.CamcorderProfileProvider!.HasProfile (Android.Media.CamcorderProfile.Quality1080p)}");
 
 		var control = camera.CameraControlInternal!;
 		control.EnableTorch (true).Get ();

@@ -1,4 +1,4 @@
-// The image jobs: an image reader that the stand-in camera's still captures write into, its images
+// The image calls: an image reader that the stand-in camera's still captures write into, its images
 // with planes, info and EXIF, and capture processing through a bundle of stages and an image info
 // processor, all written in C# and called from Java.
 using System;

@@ -1,4 +1,4 @@
-// Calls each job of the library through the stand-in host and prints what came back.
+// Calls each public part of the library through the stand-in host and prints what came back.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// The surface request job: a request for a camera's surface served with a surface, one refused,
+// The surface request: a request for a camera's surface served with a surface, one refused,
 // one cancelled, with the transformation info each listener hears.
 using System;
 using AndroidHost;

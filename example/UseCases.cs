@@ -1,4 +1,4 @@
-// The use case job: a use case written in C# attached to the stand-in camera, its config merged
+// The use case: a use case written in C# attached to the stand-in camera, its config merged
 // through its overrides from the backend's defaults and its builders (a target rotation of 90°), a
 // suggested resolution, its state going active and inactive (the camera taking and releasing its
 // session surface), rotation, crop rect and matrix, and its detach.

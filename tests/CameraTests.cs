@@ -59,7 +59,7 @@ public class CameraTests {
 		Assert.Equal ((90, 0, 180), (back.SensorRotationDegrees, back.GetSensorRotationDegrees (1), back.GetSensorRotationDegrees (3)));
 		Assert.Equal ((270, 0), (front.SensorRotationDegrees, front.GetSensorRotationDegrees (1)));
 		Assert.True (back.HasFlashUnit);
-		Assert.True (f.GetCamera ("0").CameraInfoInternal!.CamcorderProfileProvider!.HasProfile (6));
+		Assert.True (f.GetCamera ("0").CameraInfoInternal!.CamcorderProfileProvider!.HasProfile (Android.Media.CamcorderProfile.Quality1080p));
 	}
 
 	[Fact]
