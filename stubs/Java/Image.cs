@@ -95,9 +95,10 @@ namespace AndroidHost {
 				return;
 			int w = (int) reader ["width"]!, h = (int) reader ["height"]!, format = (int) reader ["format"]!, frame = (int) reader ["frames"]!;
 			reader ["frames"] = frame + 1;
-			var image = New (Proxy + "$Device", ("reader", reader), ("format", format), ("width", w), ("height", h), ("crop", New ("android/graphics/Rect", ("left", 0), ("top", 0), ("right", w), ("bottom", h))),
+			var image = New (Proxy + "$Device", ("reader", reader), ("format", format), ("width", w), ("height", h),
 				("image", New ("android/media/Image", ("format", format), ("width", w), ("height", h), ("timestamp", timestamp))),
 				("info", New (Core + "ImageInfo$Device", ("tagBundle", tagBundle), ("timestamp", timestamp), ("rotation", rotation))));
+			image ["crop"] = Crop (image, null);
 			// YUV_420_888 has a luma plane (a gradient moving with each frame) and two grey chroma
 			// planes at half size; other formats one RGBA plane.
 			JObject Plane (int rowStride, int pixelStride, int rows, Func<int, int, byte> pixel)
